@@ -32,6 +32,12 @@ namespace FENTEMEX.Opt.Domain.MC
         /// <param name="unPacker"></param>
         protected async override void AsyncRun(IT2UnPacker unPacker)
         {
+            // A raw subscription hands the whole packet to its own handler, as the base class does.
+            if (this.AllUnPackerAction != null)
+            {
+                base.AsyncRun(unPacker);
+                return;
+            }
 
             // Decoding runs on a pool thread so a large packet does not block the receiving
             // thread; the await resumes on the captured context, if any.
@@ -181,7 +187,7 @@ namespace FENTEMEX.Opt.Domain.MC
                     var attrs = i.GetCustomAttributes(typeof(MCElementAttribute), false);
                     foreach (var attr in attrs)
                     {
-                        var name = (string)attr.GetType().GetProperty("Name").GetValue(attr, null);
+                        var name = (string)attr.GetType().GetProperty("FieldName").GetValue(attr, null);
 
                         object value = null;
 

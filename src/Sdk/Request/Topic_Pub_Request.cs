@@ -1,5 +1,4 @@
 using HSUCF.Communication;
-using HSUCF.WPF.Core.Runtime;
 using System.Linq;
 using System.Text;
 

@@ -1,5 +1,4 @@
 using HSUCF.Communication;
-using HSUCF.WPF.Core.Runtime;
 
 namespace FENTEMEX.Opt.Domain.Sdk.Response
 {
