@@ -121,7 +121,7 @@ namespace FENTEMEX.Opt.Domain
                 CommContext.cashchangemsglist = value; }
         }
 
-        private static HsWindow NewWindow = null;
+        private static HsWindow NewWindow;
         /// <summary>
         /// This builds the pop-up window once and returns the same window until WindowClosed clears
         /// it. A closed WPF window cannot be shown again, so after it closes the next read builds a
@@ -187,7 +187,6 @@ namespace FENTEMEX.Opt.Domain
                          DataGrid.Name = "操作";
                          FrameworkElementFactory column = new FrameworkElementFactory(typeof(ColumnDefinition));
                          column.SetValue(ColumnDefinition.WidthProperty, new GridLength(1, GridUnitType.Star));
-                         gridFactory.AppendChild(column);
                          FrameworkElementFactory button = new FrameworkElementFactory(typeof(HsButton));
                          button.SetValue(ContentControl.ContentProperty, "确认");
                          button.SetValue(Grid.ColumnProperty, (int)1);
@@ -213,7 +212,7 @@ namespace FENTEMEX.Opt.Domain
                 return CommContext.NewWindow; }
              
         }
-        public static DispatcherTimer WinClockTimer = null;
+        public static DispatcherTimer WinClockTimer;
 
         private static UfkRiskMessageModel SelectedItem = new UfkRiskMessageModel();
          [MethodImpl(MethodImplOptions.NoInlining)]
@@ -226,7 +225,7 @@ namespace FENTEMEX.Opt.Domain
             }
             if (CommContext.NewWindow != null)
             {
-                NewWindow.Close();
+                if (sender != NewWindow) NewWindow.Close();
                 NewWindow = null;
             }
             GC.Collect();

@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows;
 using FENTEMEX.Opt.Domain;
 using HSUF.Framework;
+using HSUF.Framework.Models.LocalStorage;
 using HSUF.Wpf.Core.Sdk;
 
 namespace FENTEMEX.Opt.Domain.Example
@@ -16,6 +17,7 @@ namespace FENTEMEX.Opt.Domain.Example
             var app = new Application();
             HsufContext.ApiHandler = new ApiHandler(BackOffice.Load(Path.Combine(AppContext.BaseDirectory, "backoffice.json")));
             HsufContext.CurrOpeartor = new Operator { OperatorNo = "1001", OperatorBranch = 8 };
+            DictionaryStorage.Load(Path.Combine(AppContext.BaseDirectory, "dictionaries.json"));
 
             var entry = new AssemblyEntry();
             entry.LoadResources();

@@ -257,10 +257,10 @@ namespace FENTEMEX.Opt.Domain.Control
                             return;
                         }
 
-                        // The caller reads the chosen columns from Tag; it is set after closing,
-                        // so a Closed handler still sees the earlier Tag.
-                        Popup.IsOpen = false;
+                        // The caller reads the chosen columns from Tag; it is set before closing,
+                        // so a Closed handler sees it.
                         Popup.Tag = CustomColumnsView;
+                        Popup.IsOpen = false;
                         // The saved collection is refilled in place so anything bound to it sees
                         // the new order.
                         CustomColumns.Clear();

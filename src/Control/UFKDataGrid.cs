@@ -59,9 +59,9 @@ namespace FENTEMEX.Opt.Domain.Control
         void UFKDataGrid_Unloaded(object sender, RoutedEventArgs e)
         {
             if (string.IsNullOrWhiteSpace(this.ViewName)) return;
-            // The lookup matches the grid name only, while GetConfig matches both view and grid
-            // name. A grid name used in two views therefore shares one saved entry.
-            var dataGridConfig = CommContext.UfkConfig.DataGrids.FirstOrDefault(i => i.DataGridName == this.Name);
+            // The lookup matches both view and grid name, as GetConfig does, so a grid name used in
+            // two views keeps one saved entry per view.
+            var dataGridConfig = CommContext.UfkConfig.DataGrids.FirstOrDefault(i => i.ViewName == this.ViewName && i.DataGridName == this.Name);
             if (dataGridConfig == null)
             {
                 dataGridConfig = new DataGridConfig() { DataGridName = this.Name, ViewName = this.ViewName };

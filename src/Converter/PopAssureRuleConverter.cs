@@ -3,7 +3,6 @@ namespace FENTEMEX.Opt.Domain.Converter {
     using System.Linq;
     using System.Windows;
     using System.Windows.Data;
-    using HSUF.Framework.Tool;
     using HSUF.Framework;
     using HSUF.Framework.Models.LocalStorage;
     using System.Globalization;

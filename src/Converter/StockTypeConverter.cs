@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Data;
-using HSUF.Framework.Extension;
 
 namespace FENTEMEX.Opt.Domain.Converter
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Data;
 using HSUF.Framework.Models.LocalStorage;
-using HSUF.Framework.Extension;
 
 namespace FENTEMEX.Opt.Domain.Converter
 {

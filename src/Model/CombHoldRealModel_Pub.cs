@@ -1,4 +1,3 @@
-using FENTEMEX.Opt.Control;
 using System.Xml.Serialization;
 
 namespace FENTEMEX.Opt.Domain.Model

@@ -2,16 +2,12 @@ using System;
 using System.Runtime.CompilerServices;
 
 
-using HSUF.Controls.ChartControls;
 
 using System.Windows.Controls;
 
 using HSUCF.WPF.Core;
 using FENTEMEX.Opt.Domain;
 using FENTEMEX.Opt.Domain.Converter;
-using FENTEMEX.Opt.Domain.ValidationRule;
-using FENTEMEX.Opt.Domain.ModelView;
-using FENTEMEX.Opt.Domain.Attribute;
 
 namespace FENTEMEX.Opt.Domain.Model
 {

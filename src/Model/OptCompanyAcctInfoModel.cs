@@ -5,9 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 
 
-using HSUF.Framework.Model;
-using FENTEMEX.Opt.Domain.ValidationRule;
-using FENTEMEX.Opt.Domain.Attribute;
 
 namespace FENTEMEX.Opt.Domain.Model
 {

@@ -1,5 +1,4 @@
 using HSUCF.WPF.Core;
-using HSUCF.Wpf.Core.Helpers;
 using FENTEMEX.Opt.Domain.Converter;
 using System;
 

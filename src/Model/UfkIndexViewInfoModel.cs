@@ -1,5 +1,3 @@
-using FENTEMEX.Opt.Domain.Model.IModel;
-using FENTEMEX.Opt.Domain.Model.IModel.ISel;
 
 namespace FENTEMEX.Opt.Domain.Model
 {
