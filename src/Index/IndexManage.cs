@@ -121,13 +121,14 @@ namespace FENTEMEX.Opt.Domain.Index
                 BusinessIndex bi = CommContext.UfkConfig.BusinessIndexes.FirstOrDefault(i => i.ViewName.Equals(ViewName));
                 if (bi != null && bi.UfkIndexes != null && bi.UfkIndexes.Count > 0)
                 {
-                    // Removal changes the shared list in CommContext.UfkConfig, so a later
-                    // SaveIndexes writes the view without the dropped index.
+                    // Switched-off indexes are left out of a copy of the list, so the saved
+                    // configuration in CommContext.UfkConfig keeps them.
+                    this.UfkIndexes = bi.UfkIndexes.ToList();
                     if (!CashChangeFlag)
                     {
                         if (bi.UfkIndexes.FirstOrDefault(o => o.RiskIndexId == 683506) != null)
                         {
-                            bi.UfkIndexes.Remove(bi.UfkIndexes.FirstOrDefault(o => o.RiskIndexId == 683506));
+                            this.UfkIndexes.Remove(bi.UfkIndexes.FirstOrDefault(o => o.RiskIndexId == 683506));
                         }
                     }
 
@@ -135,13 +136,12 @@ namespace FENTEMEX.Opt.Domain.Index
                     {
                         if (bi.UfkIndexes.FirstOrDefault(o => o.RiskIndexId == 683505) != null)
                         {
-                            bi.UfkIndexes.Remove(bi.UfkIndexes.FirstOrDefault(o => o.RiskIndexId == 683505));
+                            this.UfkIndexes.Remove(bi.UfkIndexes.FirstOrDefault(o => o.RiskIndexId == 683505));
                         }
                     }
                     
-                    // Both lists are shared with the configuration object, not copied, so later
-                    // edits to them reach the saved configuration.
-                    this.UfkIndexes = bi.UfkIndexes;
+                    // The index entries and the header list are the configuration's own objects,
+                    // so later edits to them reach the saved configuration.
                     this.TabItemHeader = bi.TabItemHeader;
                     result = true;
                 }

@@ -1,5 +1,5 @@
 using System;
-using TORREBEX.WPF.Core;
+using HSUCF.WPF.Core;
 using FENTEMEX.Opt.Domain.Model;
 using FENTEMEX.Opt.Domain.Converter;
 using FENTEMEX.Opt.Domain;

@@ -1,5 +1,4 @@
 using System;
-using HSUF.Wpf.Core.Grids;
 using FENTEMEX.Opt.Domain.Model;
 using FENTEMEX.Opt.Domain.Converter;
 

@@ -45,9 +45,9 @@ namespace HSUCF.WPF.Controls
 
     public static class HsMessageBox
     {
-        public static MessageBoxResult Show(string message)
+        public static void Show(string message)
         {
-            return MessageBox.Show(message);
+            MessageBox.Show(message);
         }
     }
 }
