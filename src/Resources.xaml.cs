@@ -1,3 +1,5 @@
+using FENTEMEX.Opt.Domain.Control;
+using FENTEMEX.Opt.Domain.Index;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
@@ -23,6 +25,23 @@ namespace FENTEMEX.Opt.Domain
                 if (isChecked != null)
                     isChecked.SetValue(item, checkBox.IsChecked == true);
             }
+        }
+
+        /// <summary>
+        /// The chart button of a risk-index row opens the risk-degree trend of its company, or else of its client.
+        /// </summary>
+        private void RiskChart_Click(object sender, RoutedEventArgs e)
+        {
+            object row = ((FrameworkElement)sender).DataContext;
+            RiskLineChart chart = null;
+            if (row is OptCpypMarginModel company)
+                chart = new RiskLineChart(company.ExchangeType, company.CompanyNo, "公司保证金风险");
+            else if (row is OptCliMrginModel client)
+                chart = new RiskLineChart(client.FundAccount, client.BranchNo, "客户保证金风险");
+            else if (row is OptRiskIndexModel index)
+                chart = new RiskLineChart(index.FundAccount, index.BranchNo, "客户保证金风险");
+            if (chart != null)
+                chart.Show();
         }
     }
 }

@@ -1,14 +1,20 @@
 using System;
+using System.Collections.ObjectModel;
 using System.IO;
 using System.Windows;
+using System.Windows.Controls;
 using FENTEMEX.Opt.Domain;
+using FENTEMEX.Opt.Domain.Control;
+using FENTEMEX.Opt.Domain.Index;
+using FENTEMEX.Opt.Domain.Model;
+using HSUCF.WPF.Core;
 using HSUF.Framework;
 using HSUF.Framework.Models.LocalStorage;
 using HSUF.Wpf.Core.Sdk;
 
 namespace FENTEMEX.Opt.Domain.Example
 {
-    /// <summary>The host's part: context, plug-in start, main window.</summary>
+    /// <summary>The host's part: context, plug-in start, and a main window that uses the assembly's controls and dialogs.</summary>
     public static class Program
     {
         [STAThread]
@@ -23,8 +29,65 @@ namespace FENTEMEX.Opt.Domain.Example
             entry.LoadResources();
             entry.DoInit();
 
-            var window = new Window { Title = "FENTEMEX.Opt.Domain", Width = 800, Height = 500 };
-            app.Run(window);
+            app.Run(MainWindow());
+        }
+
+        private static Window MainWindow()
+        {
+            // Editable tabs: double-click a header to rename it, × closes it, drag a header onto another to swap them.
+            var tabs = new EditTabControl { ViewName = "示例界面", EditHeader = true, AllowDrop = true };
+
+            // A grid of client margin rows: columns from the model (⚙ chooses them), 图表 opens the risk trend window.
+            var grid = new UFKDataGrid { Name = "marginGrid", ViewName = "示例界面", ColumnModel = typeof(OptCliMrginModel), IsReadOnly = true };
+            grid.ItemsSource = new ObservableCollection<OptCliMrginModel>
+            {
+                new OptCliMrginModel { FundAccount = "10001", BranchNo = 8, ClientName = "张三", RealRiskDegree = 0.61, OptriskType = '1' },
+                new OptCliMrginModel { FundAccount = "10002", BranchNo = 9, ClientName = "李四", RealRiskDegree = 0.35, OptriskType = '0' }
+            };
+            tabs.Items.Add(new TabItem { Name = "tabMargin", Header = "保证金风险", Content = grid });
+
+            // The risk memo panel: 忽略/确认 on each row.
+            var memo = new RiskMemoMsgView { Name = "memo", MsgItemsSource = MemoRows() };
+            tabs.Items.Add(new TabItem { Name = "tabMemo", Header = "智能备忘", Content = memo });
+
+            tabs.Items.Add(new TabItem { Name = "tabTrial", Header = "试算走势", Content = new TrialTimeChat() });
+
+            var refresh = new TimerButton { Content = "刷新（3秒内不可再点）", Interval = 3 };
+            refresh.Click += (s, e) => tabs.DaraTimer_Refresh("683505,683507");
+            var messages = new Button { Content = "风控提示消息" };
+            messages.Click += (s, e) =>
+            {
+                CommContext.CashChangeMsgList.Add(new UfkRiskMessageModel { MsgKind = '0', BranchNo = 8, FundAccount = "10001", MsgContent = "资产账户10001出入金变动" });
+                CommContext.CashChangeMsgList.Add(new UfkRiskMessageModel { MsgKind = '1', BranchNo = 9, FundAccount = "10002", MsgContent = "资产账户10002风险度上升" });
+                CommContext.GetWindowInstance.Show();
+            };
+            // A second memo panel pops out into its own window; publishing its name closes that window.
+            var popMemo = new Button { Content = "弹出备忘" };
+            popMemo.Click += (s, e) => new RiskMemoMsgView { Name = "popMemo", MsgItemsSource = MemoRows() }.IsMsgPop = true;
+            var closeMemo = new Button { Content = "关闭弹出备忘" };
+            closeMemo.Click += (s, e) => UcfContext.EventAggregator.Publish("popMemo");
+            var indexSet = new Button { Content = "指标设置" };
+            indexSet.Click += (s, e) => new UfkIndexSetView().ShowDialog();
+            var saveTabs = new Button { Content = "保存选项卡" };
+            saveTabs.Click += (s, e) => tabs.SaveTabHeader();
+
+            var bar = new StackPanel { Orientation = Orientation.Horizontal };
+            foreach (var button in new Button[] { refresh, messages, popMemo, closeMemo, indexSet, saveTabs })
+                bar.Children.Add(button);
+            var layout = new DockPanel();
+            DockPanel.SetDock(bar, Dock.Top);
+            layout.Children.Add(bar);
+            layout.Children.Add(tabs);
+            return new Window { Title = "FENTEMEX.Opt.Domain", Width = 900, Height = 560, Content = layout };
+        }
+
+        private static ObservableCollection<OptbizprocessdetailInfo> MemoRows()
+        {
+            return new ObservableCollection<OptbizprocessdetailInfo>
+            {
+                new OptbizprocessdetailInfo { FundAccount = "10001", BranchNo = 8, ClientName = "张三", ModelCode = "M01", Ordinal = 1, OpContent = "追保通知" },
+                new OptbizprocessdetailInfo { FundAccount = "10002", BranchNo = 9, ClientName = "李四", ModelCode = "M01", Ordinal = 2, OpContent = "强平通知" }
+            };
         }
     }
 }

@@ -1,5 +1,6 @@
 namespace FENTEMEX.Opt.Domain.Control
 {
+    using HSUCF.WPF.Controls.Win32;
     using System.Windows;
     using System.Windows.Documents;
     using System.Windows.Media;

@@ -41,16 +41,16 @@ namespace FENTEMEX.Opt.Domain.Control
                 editControlModel.EditHeader = (bool)e.NewValue;
                 if (editControlModel.EditHeader)
                 {
-                    // The text box comes from the template, so this needs OnApplyTemplate to have
-                    // run first.
-                    editControlModel.textBox.KeyDown += new KeyEventHandler(editControlModel.TextBoxKeyDown);
+                    // Keys pressed in the template's text box bubble up to the control, so this works
+                    // before the template is applied.
+                    editControlModel.KeyDown += new KeyEventHandler(editControlModel.TextBoxKeyDown);
                     editControlModel.MouseDoubleClick += new MouseButtonEventHandler(editControlModel.EditControlMouseDoubleClick);
                 }
                 else
                 {
                     // Removing a handler through a new delegate works because delegates of the
                     // same target and method compare equal.
-                    editControlModel.textBox.KeyDown -= new KeyEventHandler(editControlModel.TextBoxKeyDown);
+                    editControlModel.KeyDown -= new KeyEventHandler(editControlModel.TextBoxKeyDown);
                     editControlModel.MouseDoubleClick -= new MouseButtonEventHandler(editControlModel.EditControlMouseDoubleClick);
                 }
             }

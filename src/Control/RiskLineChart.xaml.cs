@@ -1,8 +1,6 @@
 namespace FENTEMEX.Opt.Domain.Control
 {
     using HSUCF.WPF.Controls;
-    using FENTEMEX.Opt.Domain.Control.ViewModels;
-    using FENTEMEX.Opt.Domain.ResLib;
     using FENTEMEX.Opt.Domain.Sdk.Request;
     using System.Linq;
     using System.Windows.Controls;

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Media;
 using Visifire.Charts;
-using Visifire.Commons;
 using System.Collections.Specialized;
 using System.Windows.Controls;
 

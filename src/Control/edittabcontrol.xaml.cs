@@ -1,11 +1,8 @@
 namespace FENTEMEX.Opt.Domain.Control
 {
-    using HSUCF.WPF.Controls.Win32;
-
     using HSUF.Wpf.Core;
     using HSUF.Wpf.Core.Threading;
 
-    using FENTEMEX.Opt.Domain.Control.ViewModels;
     using FENTEMEX.Opt.Domain.Model;
     using FENTEMEX.Opt.Domain.Sdk.Request;
 
@@ -61,6 +58,12 @@ namespace FENTEMEX.Opt.Domain.Control
             // Looks up the settings entry whose ViewName matches this control; the tab order is
             // stored per view.
             BusinessIndex tempBusinessIndex = CommContext.UfkConfig.BusinessIndexes.FirstOrDefault(i => i.ViewName.Equals(ViewName));
+            // A view with no settings entry yet gets one, so its tab order can be stored.
+            if (tempBusinessIndex == null)
+            {
+                tempBusinessIndex = new BusinessIndex { ViewName = ViewName };
+                CommContext.UfkConfig.BusinessIndexes.Add(tempBusinessIndex);
+            }
             List<UFKHeader> tempTabItemHeader = new List<UFKHeader>();
             for (int i = 0; i < Items.Count; i++)
             {
@@ -187,9 +190,9 @@ namespace FENTEMEX.Opt.Domain.Control
             }
             Point currentPoint = e.GetPosition(null);
             var diff = StartPoint - currentPoint;
-            // Height is the explicitly set height; with no height set it is NaN, the comparison
-            // below is false and no drag starts.
-            relativePoint.Y += tabItem.Height;
+            // The rendered height, so the bottom edge of the tab header is known even when no
+            // height is set.
+            relativePoint.Y += tabItem.ActualHeight;
             // The drag starts only while the pointer is above the bottom edge of the tab header
             // and the left button is down.
             if (relativePoint.Y > currentPoint.Y && e.LeftButton == MouseButtonState.Pressed)
@@ -200,7 +203,7 @@ namespace FENTEMEX.Opt.Domain.Control
                      Math.Abs(diff.Y) >= SystemParameters.MinimumVerticalDragDistance)
                 {
                     var adorner = new DragDropAdorner(tabItem);
-                    mAdornerLayer = AdornerLayer.GetAdornerLayer(window);
+                    mAdornerLayer = AdornerLayer.GetAdornerLayer(tabItem);
                     if (mAdornerLayer != null)
                     {
                         mAdornerLayer.Add(adorner);
@@ -328,9 +331,16 @@ namespace FENTEMEX.Opt.Domain.Control
         #endregion
         #endregion
 
+        /// <summary>
+        /// The close button of a tab header closes that tab.
+        /// </summary>
         private void PART_Button_Click(object sender, RoutedEventArgs e)
         {
-
+            DependencyObject tabItem = sender as DependencyObject;
+            while (tabItem != null && !(tabItem is TabItem))
+                tabItem = VisualTreeHelper.GetParent(tabItem);
+            if (tabItem != null)
+                Items.Remove(tabItem);
         }
 
 

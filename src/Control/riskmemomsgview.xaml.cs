@@ -23,15 +23,17 @@ namespace FENTEMEX.Opt.Domain.Control
         {
             this.InitializeComponent();
             this.DataContext = new RiskMemoMsgViewModel(this);
+            // MsgHandle receives the names published on the event aggregator.
+            UcfContext.EventAggregator.Subscribe(this);
         }
         private HsWindow win = null;
         private bool Maxbool = false;
 
         /// <summary>
-        /// Registered under the name "IsMsgPop" with UfkIndexView as owner, not RiskMemoMsgView.
+        /// Registered under the name "IsMsgPop" with RiskMemoMsgView as owner.
         /// </summary>
         public static readonly DependencyProperty IsPupProperty =
-                DependencyProperty.Register("IsMsgPop", typeof(bool), typeof(UfkIndexView),
+                DependencyProperty.Register("IsMsgPop", typeof(bool), typeof(RiskMemoMsgView),
                         new PropertyMetadata(false, OnIsPopChanged));
 
 

@@ -18,7 +18,7 @@ namespace FENTEMEX.Opt.Domain.Tests
         }
 
         [Fact]
-        public void CommandsAnswerTheRowsOfTheirRequestOrTheError()
+        public async Task CommandsAnswerTheRowsOfTheirRequestOrTheError()
         {
             Row(684117, ("fund_account", "1001"), ("create_time", 93000000), ("real_risk_degree", 0.42));
             Row(684117, ("fund_account", "1001"), ("create_time", 100000000), ("real_risk_degree", 0.5));
@@ -34,8 +34,7 @@ namespace FENTEMEX.Opt.Domain.Tests
 
             var async = new TaskCompletionSource<string>();
             CommContext.CmdManger.F684117_Pub_Command.Execute(new F684117_Pub_Request { FundAccount = "1003" }, r => async.TrySetResult(r.IsError ? r.ErrorMessage : "no error"));
-            Assert.True(async.Task.Wait(5000));
-            Assert.Equal("account frozen", async.Task.Result);
+            Assert.Equal("account frozen", await async.Task.WaitAsync(System.TimeSpan.FromSeconds(5)));
         }
 
         [Fact]
