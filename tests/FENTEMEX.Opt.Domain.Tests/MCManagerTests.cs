@@ -98,6 +98,24 @@ namespace FENTEMEX.Opt.Domain.Tests
         }
 
         [Fact]
+        public void RiskIndexSubscriptionThroughCommContextUsesItsOwnUnpackerUntilDeregistered()
+        {
+            // As AbstractRiskIndex.RegisterSubscriber and DeRegisterSubscriber call it.
+            var parameter = new MC2SubscribeParameter { TopicName = "index.margin" };
+            var received = new TaskCompletionSource<IMCResult<List<string>>>();
+            int orderNo = CommContext.MCManager.SubscribeTopic<List<string>>(parameter, r => received.TrySetResult(r),
+                p => p.GetStr("fund_account") + "@" + p.GetInt("business_amount"), 3000u);
+
+            UcfContext.Publish("index.margin", Packet(("3001", 5, 1.0), ("3002", 6, 1.0)));
+
+            var result = Await(received);
+            Assert.False(result.IsError, result.ErrorMsg);
+            Assert.Equal(new[] { "3001@5", "3002@6" }, result.Result);
+            Assert.True(CommContext.MCManager.UnSubscribeTopic("index.margin", orderNo));
+            Assert.False(UcfContext.GetSubscriber(SubscriberName, 0).HasSubscribed("index.margin"));
+        }
+
+        [Fact]
         public void MismatchedFiltersAndDuplicateSubscriptionsThrow()
         {
             var manager = new MCManager(SubscriberName);
