@@ -40,18 +40,22 @@ namespace HSUCF.Communication
     /// <summary>Records fields in rows; the value's own type (int, string, char, double, byte[]) decides its encoding.</summary>
     public class T2Packer : IT2Packer
     {
-        private readonly List<Dictionary<string, object>> rows = new List<Dictionary<string, object>> { new Dictionary<string, object>() };
+        private readonly List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
 
-        public void AddField(string name, sbyte type, object value) { rows[rows.Count - 1][name] = value; }
+        public void AddField(string name, sbyte type, object value)
+        {
+            if (rows.Count == 0) NewRow();
+            rows[rows.Count - 1][name] = value;
+        }
         public void AddField(string name, sbyte type, int width, object value) { AddField(name, type, value); }
         public void AddField(string name, PackType type, object value) { AddField(name, (sbyte)0, value); }
         public void AddField(string name, PackType type, int width, object value) { AddField(name, (sbyte)0, value); }
 
-        /// <summary>Starts a new row; later fields go into it.</summary>
+        /// <summary>Starts a new row; later fields go into it. The first field starts the first row.</summary>
         public void NewRow() { rows.Add(new Dictionary<string, object>()); }
 
         /// <summary>The fields of the first row.</summary>
-        public IReadOnlyDictionary<string, object> Fields { get { return rows[0]; } }
+        public IReadOnlyDictionary<string, object> Fields { get { return rows.Count > 0 ? rows[0] : new Dictionary<string, object>(); } }
 
         public byte[] PackerBuffer
         {

@@ -117,12 +117,12 @@ namespace HSUF.Wpf.Core.Sdk
             if (failed != null)
                 throw new HsufException(failed.TryGetValue("error_info", out var info) ? Text(info) : "");
             var answer = new T2Packer();
-            for (int i = 0; i < rows.Count; i++)
+            foreach (var row in rows)
             {
-                if (i > 0) answer.NewRow();
-                foreach (var field in rows[i]) answer.AddField(field.Key, PackType.PT_STRING, field.Value);
+                answer.NewRow();
+                foreach (var field in row) answer.AddField(field.Key, PackType.PT_STRING, field.Value);
             }
-            return new T2UnPacker(rows.Count > 0 ? answer.PackerBuffer : BitConverter.GetBytes(0));
+            return new T2UnPacker(answer.PackerBuffer);
         }
 
         private static bool Matches(Dictionary<string, object> row, IReadOnlyDictionary<string, object> packed)

@@ -16,7 +16,6 @@ namespace FENTEMEX.Opt.Domain.Tests
         static Host()
         {
             HsufContext.ApiHandler = new ApiHandler(BackOffice);
-            HsufContext.CurrOpeartor = new Operator { OperatorNo = "1001", OperatorBranch = 8 };
         }
     }
 }
