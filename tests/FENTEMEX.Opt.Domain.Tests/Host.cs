@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using HSUF.Framework;
 using HSUF.Wpf.Core.Sdk;
 using Xunit;
@@ -8,12 +9,13 @@ using Xunit;
 
 namespace FENTEMEX.Opt.Domain.Tests
 {
-    /// <summary>The host's part, done once as the host does at log-in: a back office behind HsufContext.</summary>
+    /// <summary>The host's part, done once before any test as the host does at log-in: a back office behind HsufContext.</summary>
     public static class Host
     {
         public static readonly BackOffice BackOffice = new BackOffice();
 
-        static Host()
+        [ModuleInitializer]
+        internal static void LogIn()
         {
             HsufContext.ApiHandler = new ApiHandler(BackOffice);
         }
