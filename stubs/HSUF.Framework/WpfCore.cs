@@ -24,7 +24,13 @@ namespace HSUCF.WPF.Core
 
         public void RaisePropertyChanged<T>(Expression<Func<T>> property)
         {
-            RaisePropertyChanged(((MemberExpression)property.Body).Member.Name);
+            RaisePropertyChanged(MemberName(property));
+        }
+
+        /// <summary>The name of the member that the lambda reads, e.g. "Width" for () => Width.</summary>
+        protected static string MemberName<T>(Expression<Func<T>> property)
+        {
+            return ((MemberExpression)property.Body).Member.Name;
         }
     }
 
@@ -36,12 +42,12 @@ namespace HSUCF.WPF.Core
         public T GetValue<T>(Expression<Func<T>> property)
         {
             object value;
-            return values.TryGetValue(((MemberExpression)property.Body).Member.Name, out value) ? (T)value : default(T);
+            return values.TryGetValue(MemberName(property), out value) ? (T)value : default(T);
         }
 
         public void SetValue<T>(Expression<Func<T>> property, T value)
         {
-            values[((MemberExpression)property.Body).Member.Name] = value;
+            values[MemberName(property)] = value;
             RaisePropertyChanged(property);
         }
     }
