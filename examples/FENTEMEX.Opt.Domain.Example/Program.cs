@@ -1,12 +1,14 @@
 using System;
 using System.Collections.ObjectModel;
 using System.IO;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using FENTEMEX.Opt.Domain;
 using FENTEMEX.Opt.Domain.Control;
 using FENTEMEX.Opt.Domain.Index;
 using FENTEMEX.Opt.Domain.Model;
+using HSUCF.Communication;
 using HSUCF.WPF.Core;
 using HSUF.Framework;
 using HSUF.Framework.Models.LocalStorage;
@@ -29,7 +31,49 @@ namespace FENTEMEX.Opt.Domain.Example
             entry.LoadResources();
             entry.DoInit();
 
-            app.Run(MainWindow());
+            // The window is built once the dispatcher runs, so message-centre callbacks have the UI thread's context.
+            app.Startup += (s, e) => MainWindow().Show();
+            app.Run();
+        }
+
+        private const string IndexViewName = "指标监控示例";
+        private const string IndexTopic = "example.client_margin";
+
+        /// <summary>The risk-index helper as a host screen uses it: the view's saved indexes, one grid per monitor line and level.</summary>
+        private static IndexManage BuildIndexes()
+        {
+            if (!CommContext.UfkConfig.BusinessIndexes.Any(b => b.ViewName == IndexViewName))
+            {
+                var line = new MonitorLine { MonitorLineId = 1, MonitorLineName = "客户保证金风险" };
+                line.MultiViews.Add(new MultiView { Level = 0 });
+                line.MultiViews.Add(new MultiView { Level = 1, RiskName = "追保" });
+                var index = new UfkIndex { RiskIndexId = ClientMarginIndex.Id, TopiceName = IndexTopic, IndexName = "客户保证金风险" };
+                index.MonitorLines.Add(line);
+                var view = new BusinessIndex { ViewName = IndexViewName };
+                view.UfkIndexes.Add(index);
+                CommContext.UfkConfig.BusinessIndexes.Add(view);
+            }
+            var manage = new IndexManage(IndexViewName);
+            manage.UfkIndexGenerate = new ExampleIndexGenerate(manage);
+            if (manage.GetIndexes())
+                manage.GetRiskIndexes(new ObservableCollection<OptRiskSetSysConfigInfo>());
+            return manage;
+        }
+
+        private static void PublishMargin()
+        {
+            var packer = new T2Packer();
+            foreach (var (account, name, degree, type) in new[] { ("10001", "张三", 0.61, '1'), ("10002", "李四", 0.35, '0') })
+            {
+                packer.NewRow();
+                packer.AddField("branch_no", PackType.PT_INT, 8);
+                packer.AddField("fund_account", PackType.PT_STRING, account);
+                packer.AddField("client_name", PackType.PT_STRING, name);
+                packer.AddField("real_margin", PackType.PT_DOUBLE, 10000 * degree);
+                packer.AddField("real_risk_degree", PackType.PT_DOUBLE, degree);
+                packer.AddField("optrisk_type", PackType.PT_CHAR, type);
+            }
+            UcfContext.Publish(IndexTopic, packer.PackerBuffer);
         }
 
         private static Window MainWindow()
@@ -52,6 +96,14 @@ namespace FENTEMEX.Opt.Domain.Example
 
             tabs.Items.Add(new TabItem { Name = "tabTrial", Header = "试算走势", Content = new TrialTimeChat() });
 
+            // The index grids, subscribed to the index's topic while the window is open.
+            var manage = BuildIndexes();
+            var indexPanel = new StackPanel();
+            manage.IndexViews?.ForEach(v => indexPanel.Children.Add(v));
+            tabs.Items.Add(new TabItem { Name = "tabIndex", Header = "指标监控", Content = indexPanel });
+            var indexes = manage.UfkRsikIndexes.OfType<ClientMarginIndex>().ToList();
+            indexes.ForEach(i => i.RegisterSubscriber());
+
             var refresh = new TimerButton { Content = "刷新（3秒内不可再点）", Interval = 3 };
             refresh.Click += (s, e) => tabs.DaraTimer_Refresh("683505,683507");
             var messages = new Button { Content = "风控提示消息" };
@@ -70,15 +122,25 @@ namespace FENTEMEX.Opt.Domain.Example
             indexSet.Click += (s, e) => new UfkIndexSetView().ShowDialog();
             var saveTabs = new Button { Content = "保存选项卡" };
             saveTabs.Click += (s, e) => tabs.SaveTabHeader();
+            var publish = new Button { Content = "推送保证金风险" };
+            publish.Click += (s, e) => PublishMargin();
+            var saveIndexes = new Button { Content = "保存指标列" };
+            saveIndexes.Click += (s, e) => manage.SaveIndexes();
 
             var bar = new StackPanel { Orientation = Orientation.Horizontal };
-            foreach (var button in new Button[] { refresh, messages, popMemo, closeMemo, indexSet, saveTabs })
+            foreach (var button in new Button[] { refresh, messages, popMemo, closeMemo, indexSet, saveTabs, publish, saveIndexes })
                 bar.Children.Add(button);
             var layout = new DockPanel();
             DockPanel.SetDock(bar, Dock.Top);
             layout.Children.Add(bar);
             layout.Children.Add(tabs);
-            return new Window { Title = "FENTEMEX.Opt.Domain", Width = 900, Height = 560, Content = layout };
+            var window = new Window { Title = "FENTEMEX.Opt.Domain", Width = 900, Height = 560, Content = layout };
+            window.Closed += (s, e) =>
+            {
+                indexes.ForEach(i => i.DeRegisterSubscriber());
+                manage.SaveIndexes();
+            };
+            return window;
         }
 
         private static ObservableCollection<OptbizprocessdetailInfo> MemoRows()
