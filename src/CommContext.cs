@@ -191,8 +191,8 @@ namespace FENTEMEX.Opt.Domain
                          button.SetValue(ContentControl.ContentProperty, "确认");
                          button.SetValue(Grid.ColumnProperty, (int)1);
                          // A single Click handler sits on the grid and catches the confirm
-                         // buttons' clicks as they bubble up. As a result, DelReadedItem receives
-                         // the grid as its sender and works on the grid's selected row.
+                         // buttons' clicks as they bubble up. DelReadedItem works on the row of
+                         // the clicked button, which need not be the grid's selected row.
                          DataGrid.AddHandler(Button.ClickEvent, new RoutedEventHandler(DelReadedItem));
                          gridFactory.AppendChild(button);
                          tp.VisualTree = gridFactory;
@@ -234,9 +234,10 @@ namespace FENTEMEX.Opt.Domain
         private static void DelReadedItem(object sender,RoutedEventArgs e)
         {
             HsDataGrid DataGridHS = sender as HsDataGrid;
-            if (CashChangeMsgList != null && DataGridHS.SelectedItem != null)
+            FrameworkElement clicked = e.OriginalSource as FrameworkElement;
+            if (CashChangeMsgList != null && clicked != null && clicked.DataContext is UfkRiskMessageModel)
             {
-                SelectedItem = DataGridHS.SelectedItem as UfkRiskMessageModel;
+                SelectedItem = clicked.DataContext as UfkRiskMessageModel;
                 if(SelectedItem.MsgKind == '0')
                 {
                 // The branch number is wrapped in commas. For example, branch 8 is sent as ",8,".

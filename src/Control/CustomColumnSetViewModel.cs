@@ -37,10 +37,10 @@ namespace FENTEMEX.Opt.Domain.Control
 
         private void Popup_Opened(object sender, EventArgs e)
         {
-            // The view holds the same UserColumn objects, not copies; a width edit changes the
-            // saved item even after a cancel.
+            // The view holds copies of the saved UserColumn objects, so a width edit reaches the
+            // saved columns only through OK.
             CustomColumnsView.Clear();
-            CustomColumns.ToList().ForEach(i => CustomColumnsView.Add(i));
+            CustomColumns.ToList().ForEach(i => CustomColumnsView.Add(new UserColumn { Filed = i.Filed, FiledCN = i.FiledCN, Width = i.Width }));
             // OK stays disabled until the user makes a change.
             IsEnabled = false;
         }
@@ -187,8 +187,7 @@ namespace FENTEMEX.Opt.Domain.Control
                                 IsOpen = true;
                                 return;
                             }
-                            // Applies to the shared object directly, so the saved column changes
-                            // before OK is pressed.
+                            // Applies to the view's copy; the saved column changes when OK is pressed.
                             SelectItem.Width = Width;
                             IsEnabled = true;
                         }

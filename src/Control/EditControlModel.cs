@@ -127,7 +127,7 @@ namespace FENTEMEX.Opt.Domain.Control
             EditControlModel editControlModel = d as EditControlModel;
             if (editControlModel != null)
             {
-                editControlModel.RiskIndex = e.NewValue.ToString();
+                editControlModel.RiskIndex = e.NewValue as string;
             }
         }
 

@@ -39,9 +39,9 @@ namespace FENTEMEX.Opt.Domain.Control
             DependencyPropertyChangedEventArgs args)
         {
             var dataGrid = (UFKDataGrid)sender;
-            // Writes back the value the callback already received. Setting it to the same value
-            // does not raise the callback again.
-            dataGrid.ViewName = args.NewValue.ToString();
+            // Writes back the value the callback already received, as a current value so that a
+            // binding on ViewName stays. Setting it to the same value does not raise the callback again.
+            dataGrid.SetCurrentValue(ViewNameProperty, args.NewValue as string);
             // Loads the saved column layout as soon as the view is known. If there is no saved
             // entry, the user columns start empty.
             dataGrid.GetConfig();
@@ -51,13 +51,20 @@ namespace FENTEMEX.Opt.Domain.Control
         {
             this.Unloaded += UFKDataGrid_Unloaded;
             this.EnableToolIcon = true;
-            // This subscribes to the application-wide Exit event, which holds a reference to every
-            // grid instance created.
+            // A loaded grid subscribes to the application-wide Exit event; unloading drops it, so
+            // a closed grid is neither kept alive nor saved again at exit.
+            this.Loaded += UFKDataGrid_Loaded;
+        }
+
+        void UFKDataGrid_Loaded(object sender, RoutedEventArgs e)
+        {
+            Application.Current.Exit -= Current_Exit;
             Application.Current.Exit += Current_Exit;
         }
 
         void UFKDataGrid_Unloaded(object sender, RoutedEventArgs e)
         {
+            Application.Current.Exit -= Current_Exit;
             if (string.IsNullOrWhiteSpace(this.ViewName)) return;
             // The lookup matches both view and grid name, as GetConfig does, so a grid name used in
             // two views keeps one saved entry per view.

@@ -47,7 +47,7 @@ namespace FENTEMEX.Opt.Domain.Control
         public static void OnViewNameChanged(DependencyObject sender, DependencyPropertyChangedEventArgs args)
         {
             EditTabControl bbb = sender as EditTabControl;
-            bbb.ViewName = args.NewValue.ToString();
+            bbb.SetCurrentValue(ViewNameProperty, args.NewValue as string);
         }
 
         /// <summary>

@@ -62,13 +62,17 @@ namespace FENTEMEX.Opt.Domain.Control
                 this.RemarkInfo = "资产账号为" + msg.FundAccount + "的" + msg.ClientName + "客户当前业务类别为" + msg.OptModelType + "处于" + msg.Ordinal + "号节点的" + msg.OpContent + "操作被执行忽略";
                 // DealStatus '3' marks an ignore and '4' marks a confirm. The item is removed and
                 // logged only when the back office reports no error. On error it stays in the
-                // list.
+                // list and the error is shown.
                 CommContext.CmdManger.F684607_Pub_Command.ExecuteSync(new F684607_Pub_Request() { FundAccount = msg.FundAccount, EnBranchNo = msg.BranchNo.ToString(), ModelCode = msg.ModelCode, Ordinal = msg.Ordinal, DealStatus = '3' }, (wr) =>
                 {
                     if (!wr.IsError)
                     {
                         List.Remove(msg);
                         OperationLogRecord(this.RemarkInfo);
+                    }
+                    else
+                    {
+                        HsMessageBox.Show("功能684607执行失败！请检查." + wr.ErrorMessage);
                     }
                 });
             }
@@ -88,6 +92,10 @@ namespace FENTEMEX.Opt.Domain.Control
                     {
                         List.Remove(msg);
                         OperationLogRecord(this.RemarkInfo);
+                    }
+                    else
+                    {
+                        HsMessageBox.Show("功能684607执行失败！请检查." + wr.ErrorMessage);
                     }
                 });
             }
