@@ -77,7 +77,7 @@ namespace FENTEMEX.Opt.Domain.Index
             string OperBranches = "";
 
             // Builds a comma-joined branch list, e.g. branches 10 and 20 give "10,20,"; a failed
-            // call leaves it empty and no error is shown.
+            // call leaves it empty and shows the error.
             CommContext.CmdManger.F120061_Pub_Command.ExecuteSync(new Sdk.Request.F120061_Pub_Request { MenuId = 770301 }, r =>
             {
                 if (!r.IsError)
@@ -87,6 +87,8 @@ namespace FENTEMEX.Opt.Domain.Index
                         OperBranches += i.BranchNo + ",";
                     });
                 }
+                else
+                    HSUCF.WPF.Controls.HsMessageBox.Show(r.ErrorMessage);
             });
 
             // The extra leading and trailing commas wrap each branch number, so the request
@@ -156,8 +158,7 @@ namespace FENTEMEX.Opt.Domain.Index
         /// </summary>
         public bool GetRiskIndexes(ObservableCollection<OptRiskSetSysConfigInfo> SetSysConfigInfo_Import_List)
         {
-            // GetBranchNo appends to en_branch_no without clearing it, so each call here adds the
-            // branch list again.
+            // GetBranchNo rebuilds en_branch_no from the operator's branches on each call.
             GetBranchNo();
 
             bool result = false;
@@ -291,6 +292,7 @@ namespace FENTEMEX.Opt.Domain.Index
         {
             // Each branch number is followed by the single byte 2 decoded with the system default
             // encoding as a separator.
+            en_branch_no = "";
             CommContext.CmdManger.F120061_Pub_Command.ExecuteSync(new Sdk.Request.F120061_Pub_Request { }, r =>
             {
                 if (!r.IsError)

@@ -56,12 +56,14 @@ namespace FENTEMEX.Opt.Domain.MC
             // Packets of 20 bytes or fewer are dropped without notice.
             if (data == null || data.Length <= 20) return;
 
-            // The check and the indexer are separate; a topic removed in between makes the indexer
-            // throw.
-            if (dictionary.ContainsKey(subscribeID))
+            // The topic is read once, and its handle list is walked under the lock that subscribing
+            // and unsubscribing take on it.
+            MCTopic topic;
+            if (dictionary.TryGetValue(subscribeID, out topic))
             {
                 //遍历找出所有的方法集合
-                dictionary[subscribeID].MCHandles.ForEach(i => i.Run(new T2UnPacker(data)));
+                lock (topic.MCHandles)
+                    topic.MCHandles.ForEach(i => i.Run(new T2UnPacker(data)));
             }
 
         }
@@ -267,19 +269,20 @@ namespace FENTEMEX.Opt.Domain.MC
                 var topicList = dictionary.Values.ToList();
                 var topic = topicList.FirstOrDefault(i => i.TopicName.Equals(topicName));
                 if (topic != null)
+                lock (topic.MCHandles)
                 {
                     var handle = topic.MCHandles.FirstOrDefault(i => i.OrderNo == orderNo);
                     if (handle != null)
                     {
-                        // The handle list is changed without a lock while publish events may be
-                        // walking it.
+                        // The handle list is changed under its lock, so a publish event never walks
+                        // it mid-change.
                         topic.MCHandles.Remove(handle);
                         if (topic.MCHandles.Count == 0)
                         {
                             // The remote subscription is cancelled only when the last handle for
-                            // the topic is removed.
-                            dictionary.TryRemove(topic.SubscribeId, out topic);
-                            Subscriber.CancelSubscribe(topic.SubscribeId);
+                            // the topic is removed, and only by the call that removed the topic.
+                            if (dictionary.TryRemove(topic.SubscribeId, out topic))
+                                Subscriber.CancelSubscribe(topic.SubscribeId);
                         }
                         return true;
                     }
@@ -301,11 +304,10 @@ namespace FENTEMEX.Opt.Domain.MC
                 var topic = topicList.FirstOrDefault(i => i.TopicName.Equals(topicName));
                 if (topic != null)
                 {
-                    // Removes every handle on the topic at once; TryRemove writes the removed
-                    // topic back into topic, so its SubscribeId is still available on the next
-                    // line.
-                    dictionary.TryRemove(topic.SubscribeId, out topic);
-                    Subscriber.CancelSubscribe(topic.SubscribeId);
+                    // Removes every handle on the topic at once; the subscription is cancelled by
+                    // the call that removed the topic, whose SubscribeId TryRemove writes back.
+                    if (dictionary.TryRemove(topic.SubscribeId, out topic))
+                        Subscriber.CancelSubscribe(topic.SubscribeId);
                     return true;
                 }
             }
@@ -337,6 +339,7 @@ namespace FENTEMEX.Opt.Domain.MC
                 var topicList = dictionary.Values.ToList();
                 var topic = topicList.FirstOrDefault(i => i.TopicName.Equals(iMC2SubscribeParameter.TopicName));
                 if (topic != null)
+                lock (topic.MCHandles)
                 {
                     #region 重复订阅判断
 

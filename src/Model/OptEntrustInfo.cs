@@ -39,9 +39,8 @@ namespace FENTEMEX.Opt.Domain.Model
             entrust_bs= ' ';
             entrust_oc =' ';
             covered_flag =' ';
-            // The order quantity starts at 32, not 0. Code that decides whether a quantity was
-            // received by comparing it with 0 will treat a fresh object as already filled in.
-            entrust_amount =32;
+            // The order quantity starts at 0 until one is received.
+            entrust_amount =0;
             entrust_type =' ';
             entrust_prop = "";
             entrust_src =' ';

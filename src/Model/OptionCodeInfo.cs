@@ -317,7 +317,7 @@ namespace FENTEMEX.Opt.Domain.Model{
 		/// <summary>
 		/// 买一价
 		/// </summary>
-		[UFK( Filed="opt_buyl_price1", FiledCN = "买一价", IsReport = true)]
+		[UFK( Filed="opt_buy_price1", FiledCN = "买一价", IsReport = true)]
 		public double OptBuyPrice1 { 
 			get
 			{

@@ -11,7 +11,7 @@ namespace FENTEMEX.Opt.Domain.Model
     /// value is the snake_case source field name and whose FiledCN value is the caption shown on
     /// reports; IsReport puts every field on the model parameter report.
     /// </summary>
-    public class SysConfigInfo
+    public class SysConfigInfo : INotifyPropertyChanged
     {
         #region INotifyPropertyChanged Members
         public event PropertyChangedEventHandler PropertyChanged;

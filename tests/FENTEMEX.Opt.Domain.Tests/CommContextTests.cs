@@ -50,6 +50,18 @@ namespace FENTEMEX.Opt.Domain.Tests
         }
 
         [Fact]
+        public void SystemSwitchRowNotifiesABindingOfItsChange()
+        {
+            var changed = new List<string>();
+            var row = new SysConfigInfo();
+            ((System.ComponentModel.INotifyPropertyChanged)row).PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+
+            row.ConfigValue = "1";
+
+            Assert.Contains("ConfigValue", changed);
+        }
+
+        [Fact]
         public void DictionaryComesFromTheStoreOnceAndAnUnknownEntryIsEmpty()
         {
             DictionaryStorage.Add("exchange_type", "1", "上海");

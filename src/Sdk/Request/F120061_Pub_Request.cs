@@ -59,7 +59,8 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
             StringBuilder jsonStr = new StringBuilder();
             jsonStr.Append("{");
             jsonStr.Append("\"BanchNo\":\"" + BanchNo + "\"");
-            jsonStr.Append("\"ActionIn\":\"" + ActionIn + "\"");
+            jsonStr.Append(",\"ActionIn\":\"" + ActionIn + "\"");
+            jsonStr.Append(",\"MenuId\":\"" + MenuId + "\"");
             jsonStr.Append("}");
             return jsonStr.ToString();
         }

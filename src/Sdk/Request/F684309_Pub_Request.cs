@@ -36,9 +36,9 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
       System.Text.StringBuilder str = new System.Text.StringBuilder();
       str.Append("{");
       str.Append("\"EnBranchNo\":\"" + this.EnBranchNo + "\"");
-      str.Append("\"FundAccount\":\"" + this.FundAccount + "\"");
+      str.Append(",\"FundAccount\":\"" + this.FundAccount + "\"");
       // This key uses the wire name rather than the property name, unlike the other two keys.
-      str.Append("\"optcomb_code\":\"" + this.OptcombCode + "\"");
+      str.Append(",\"optcomb_code\":\"" + this.OptcombCode + "\"");
       str.Append("}"); return str.ToString();
     }
   }

@@ -36,9 +36,8 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
       System.Text.StringBuilder str = new System.Text.StringBuilder();
       str.Append("{");
       str.Append("\"EnBranchNo\":\"" + this.EnBranchNo + "\"");
-      // Keys are appended with no separating comma, so this text is for logging only and is not
-      // valid JSON.
-      str.Append("\"FundAccount\":\"" + this.FundAccount + "\"");
+      // Keys are separated by commas, as in JSON.
+      str.Append(",\"FundAccount\":\"" + this.FundAccount + "\"");
       str.Append("}"); return str.ToString();
     }
   }

@@ -36,7 +36,7 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
       str.Append("{");
       str.Append("\"EnBranchNo\":\"" + this.EnBranchNo + "\"");
       // Only the two packed fields are written here, so the log text mirrors what is sent.
-      str.Append("\"FundAccount\":\"" + this.FundAccount + "\"");
+      str.Append(",\"FundAccount\":\"" + this.FundAccount + "\"");
       str.Append("}"); return str.ToString();
     }
   }

@@ -63,12 +63,12 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
       System.Text.StringBuilder str = new System.Text.StringBuilder();
       str.Append("{");
       str.Append("\"EnBranchNo\":\"" + this.EnBranchNo + "\"");
-      str.Append("\"FundAccount\":\"" + this.FundAccount + "\"");
+      str.Append(",\"FundAccount\":\"" + this.FundAccount + "\"");
       // Chars are converted with ToString, so an unset char logs as the '\0' character inside the
       // quotes.
-      str.Append("\"EntrustType\":\"" + this.EntrustType.ToString() + "\"");
-      str.Append("\"EntrustSrc\":\"" + this.EntrustSrc.ToString() + "\"");
-      str.Append("\"ActionIn\":\"" + this.ActionIn + "\"");
+      str.Append(",\"EntrustType\":\"" + this.EntrustType.ToString() + "\"");
+      str.Append(",\"EntrustSrc\":\"" + this.EntrustSrc.ToString() + "\"");
+      str.Append(",\"ActionIn\":\"" + this.ActionIn + "\"");
       str.Append("}"); return str.ToString();
     }
   }

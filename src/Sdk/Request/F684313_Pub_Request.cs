@@ -33,7 +33,7 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
       str.Append("{");
       str.Append("\"EnBranchNo\":\"" + this.EnBranchNo + "\"");
       // Only the fields that InitParams packs appear in this log text.
-      str.Append("\"FundAccount\":\"" + this.FundAccount + "\"");
+      str.Append(",\"FundAccount\":\"" + this.FundAccount + "\"");
       str.Append("}"); return str.ToString();
     }
   }

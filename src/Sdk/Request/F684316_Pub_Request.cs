@@ -78,13 +78,13 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
       // The order of the log keys follows the packing order, so a logged request reads in the same
       // order as the packed fields.
       str.Append("\"EnBranchNo\":\"" + this.EnBranchNo + "\"");
-      str.Append("\"FundAccount\":\"" + this.FundAccount + "\"");
-      str.Append("\"ExchangeType\":\"" + this.ExchangeType + "\"");
-      str.Append("\"StockCode\":\"" + this.StockCode + "\"");
-      str.Append("\"OptionCode\":\"" + this.OptionCode + "\"");
-      str.Append("\"EnOptionType\":\"" + this.EnOptionType + "\"");
-      str.Append("\"EnOptholdType\":\"" + this.EnOptholdType + "\"");
-      str.Append("\"EnNoticeStatus\":\"" + this.EnNoticeStatus + "\"");
+      str.Append(",\"FundAccount\":\"" + this.FundAccount + "\"");
+      str.Append(",\"ExchangeType\":\"" + this.ExchangeType + "\"");
+      str.Append(",\"StockCode\":\"" + this.StockCode + "\"");
+      str.Append(",\"OptionCode\":\"" + this.OptionCode + "\"");
+      str.Append(",\"EnOptionType\":\"" + this.EnOptionType + "\"");
+      str.Append(",\"EnOptholdType\":\"" + this.EnOptholdType + "\"");
+      str.Append(",\"EnNoticeStatus\":\"" + this.EnNoticeStatus + "\"");
       str.Append("}"); return str.ToString();
     }
   }

@@ -44,10 +44,9 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
       System.Text.StringBuilder str = new System.Text.StringBuilder();
       str.Append("{");
       str.Append("\"EnBranchNo\":\"" + this.EnBranchNo + "\"");
-      str.Append("\"FundAccount\":\"" + this.FundAccount + "\"");
-      // Keys are concatenated with no commas between them, so this output is meant to be read, not
-      // parsed as JSON.
-      str.Append("\"StockCode\":\"" + this.StockCode + "\"");
+      str.Append(",\"FundAccount\":\"" + this.FundAccount + "\"");
+      // Keys are separated by commas, as in JSON.
+      str.Append(",\"StockCode\":\"" + this.StockCode + "\"");
       str.Append("}"); return str.ToString();
     }
   }

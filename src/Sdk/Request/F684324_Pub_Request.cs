@@ -65,7 +65,7 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
 			// Width 4000 leaves room for a list of several branch numbers in one string.
 			packer.AddField("en_branch_no", PackType.PT_STRING, 4000, EnBranchNo);
 			packer.AddField("stock_code", PackType.PT_STRING, 6, StockCode);
-			packer.AddField("action_in", PackType.PT_STRING, 18, ActionIn);
+			packer.AddField("action_in", PackType.PT_INT, 10, ActionIn);
 			packer.AddField("begin_date", PackType.PT_INT, 10, BeginDate);
 			packer.AddField("end_date", PackType.PT_INT, 10, EndDate);
 			packer.AddField("company_no", PackType.PT_INT, 10, CompanyNo);

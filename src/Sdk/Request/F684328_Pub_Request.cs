@@ -44,7 +44,7 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
 
             sRet.Append("{");
             sRet.Append("\"" + "EnBranchNo" + "\":\"" + EnBranchNo + "\"");
-            sRet.Append("\"" + "FundAccount" + "\":\"" + FundAccount + "\"");
+            sRet.Append(",\"" + "FundAccount" + "\":\"" + FundAccount + "\"");
             sRet.Append("}");
             return sRet.ToString();
         }

@@ -88,10 +88,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
 
             sRet.Append("{");
             sRet.Append("\"" + "EnBranchNo" + "\":\"" + EnBranchNo + "\"");
-            sRet.Append("\"" + "FundAccount" + "\":\"" + FundAccount + "\"");
-            sRet.Append("\"" + "ModelCode" + "\":\"" + ModelCode + "\"");
-            sRet.Append("\"" + "Ordinal" + "\":\"" + Ordinal + "\"");
-            sRet.Append("\"" + "DealStatus" + "\":\"" + DealStatus + "\"");
+            sRet.Append(",\"" + "FundAccount" + "\":\"" + FundAccount + "\"");
+            sRet.Append(",\"" + "ModelCode" + "\":\"" + ModelCode + "\"");
+            sRet.Append(",\"" + "Ordinal" + "\":\"" + Ordinal + "\"");
+            sRet.Append(",\"" + "DealStatus" + "\":\"" + DealStatus + "\"");
             sRet.Append("}");
             return sRet.ToString();
         }

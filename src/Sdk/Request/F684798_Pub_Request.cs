@@ -42,12 +42,11 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
 			StringBuilder str = new StringBuilder();
 
 					str.Append("{");
-					// No commas are written between members, so this output reads as a log line
-					// rather than parseable JSON.
+					// Members are separated by commas, as in JSON.
 					str.Append("\"EnBranchNo\":\"" + EnBranchNo + "\"");
-					str.Append("\"FundAccount\":\"" + FundAccount + "\"");
-					str.Append("\"PushFlag\":\"" + PushFlag + "\"");
-					str.Append("\"BankNo\":\"" + BankNo + "\"");
+					str.Append(",\"FundAccount\":\"" + FundAccount + "\"");
+					str.Append(",\"PushFlag\":\"" + PushFlag + "\"");
+					str.Append(",\"BankNo\":\"" + BankNo + "\"");
 			str.Append("}");
 
 			return str.ToString();
