@@ -233,7 +233,6 @@ namespace FENTEMEX.Opt.Domain
          [MethodImpl(MethodImplOptions.NoInlining)]
         private static void DelReadedItem(object sender,RoutedEventArgs e)
         {
-            HsDataGrid DataGridHS = sender as HsDataGrid;
             FrameworkElement clicked = e.OriginalSource as FrameworkElement;
             if (CashChangeMsgList != null && clicked != null && clicked.DataContext is UfkRiskMessageModel)
             {
