@@ -28,7 +28,6 @@ namespace FENTEMEX.Opt.Domain
     public class CommContext
     {
         #region 基本属性
-       [MethodImpl(MethodImplOptions.NoInlining)]
         public CommContext(ApiHandler apiHandle)
         {
             this.apiHandle = apiHandle;
@@ -43,7 +42,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
         public static CommContext CmdManger
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 if (cmdManger == null)
@@ -63,7 +61,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
         private static ApiHandler ApiHandler
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 if (apiHandler == null)
@@ -77,7 +74,6 @@ namespace FENTEMEX.Opt.Domain
         private static IMC2Manager mc2Manager = null;
         public static IMC2Manager MC2Manager
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 if (mc2Manager == null)
@@ -91,7 +87,6 @@ namespace FENTEMEX.Opt.Domain
         private static IMCManager mcManager = null;
         public static IMCManager MCManager
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 if (mcManager == null)
@@ -109,14 +104,12 @@ namespace FENTEMEX.Opt.Domain
         private static ObservableCollection<UfkRiskMessageModel> cashchangemsglist =null;
         public static ObservableCollection<UfkRiskMessageModel> CashChangeMsgList
         {
-           [MethodImpl(MethodImplOptions.NoInlining)]
             get {            
                 if (CommContext.cashchangemsglist == null)
                 {
                     cashchangemsglist = new ObservableCollection<UfkRiskMessageModel>();
                 }
                 return CommContext.cashchangemsglist; }
-           [MethodImpl(MethodImplOptions.NoInlining)]
             set {
                 CommContext.cashchangemsglist = value; }
         }
@@ -129,7 +122,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
         public static HsWindow GetWindowInstance
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { 
                 if (CommContext.NewWindow == null)
                 {
@@ -215,7 +207,6 @@ namespace FENTEMEX.Opt.Domain
         public static DispatcherTimer WinClockTimer;
 
         private static UfkRiskMessageModel SelectedItem = new UfkRiskMessageModel();
-         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void WindowClosed(object sender,EventArgs e)
         {
             if (CommContext.WinClockTimer != null)
@@ -230,7 +221,6 @@ namespace FENTEMEX.Opt.Domain
             }
             GC.Collect();
         }
-         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void DelReadedItem(object sender,RoutedEventArgs e)
         {
             FrameworkElement clicked = e.OriginalSource as FrameworkElement;
@@ -266,7 +256,6 @@ namespace FENTEMEX.Opt.Domain
                 NewWindow.Close();
             }
         }
-         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void DelBatchReadedItem(object sender,RoutedEventArgs e)
         {
 
@@ -280,7 +269,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
         public static FENTEMEX.Opt.Domain.Model.UfkConfig UfkConfig
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if(ufkConfig ==null)
                 {
@@ -302,7 +290,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
         public static List<UfcDictionaryItem> BranchDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (branchDict == null)
                 {
@@ -315,7 +302,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> crdtFineTypeDict = null;
         public static List<UfcDictionaryItem> CrdtFineTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (crdtFineTypeDict == null)
                 {
@@ -328,7 +314,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> payoffployTypeDict = null;
         public static List<UfcDictionaryItem> PayOffPloyTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (payoffployTypeDict == null)
                 {
@@ -341,7 +326,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> popdebitOrderDict = null;
         public static List<UfcDictionaryItem> PopDebitOrderDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (popdebitOrderDict == null)
                 {
@@ -354,7 +338,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> popassureRuleDict = null;
         public static List<UfcDictionaryItem> PopAssureRuleDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (popassureRuleDict == null)
                 {
@@ -367,7 +350,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> popassureOrderDict = null;
         public static List<UfcDictionaryItem> PopAssureOrderDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (popassureOrderDict == null)
                 {
@@ -380,7 +362,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> popfundFlagDict = null;
         public static List<UfcDictionaryItem> PopFundFlagDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (popfundFlagDict == null)
                 {
@@ -393,7 +374,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> crdtSrcTypeDict = null;
         public static List<UfcDictionaryItem> CrdtSrcTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (crdtSrcTypeDict == null)
                 {
@@ -406,7 +386,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> roomCodeDict;
         public static List<UfcDictionaryItem> RoomCodeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (roomCodeDict == null)
                 {
@@ -419,7 +398,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> clientGroupDict;
         public static List<UfcDictionaryItem> ClientGroupDcit
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (clientGroupDict == null)
                 {
@@ -432,7 +410,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> idKindDict;
         public static List<UfcDictionaryItem> IdKindDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (idKindDict == null)
                 {
@@ -445,7 +422,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> exchangeTypeDict;
         public static List<UfcDictionaryItem> ExchangeTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (exchangeTypeDict == null)
                 {
@@ -458,7 +434,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> stockTypeDict;
         public static List<UfcDictionaryItem> StockTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (stockTypeDict == null)
                 {
@@ -471,7 +446,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> compactStatusDict;
         public static List<UfcDictionaryItem> CompactStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (compactStatusDict == null)
                 {
@@ -484,7 +458,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> entrustTypeDict;
         public static List<UfcDictionaryItem> EntrustTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (entrustTypeDict == null)
                 {
@@ -497,7 +470,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> entrustPropDict;
         public static List<UfcDictionaryItem> EntrustPropDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (entrustPropDict == null)
                 {
@@ -510,7 +482,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> entrustStatusDict;
         public static List<UfcDictionaryItem> EntrustStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (entrustStatusDict == null)
                 {
@@ -523,7 +494,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> riskindexKindDict = null;
         public static List<UfcDictionaryItem> RiskIndexKindDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (riskindexKindDict == null)
                 {
@@ -536,7 +506,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> riskindexTypeDict = null;
         public static List<UfcDictionaryItem> RiskIndexTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (riskindexTypeDict == null)
                 {
@@ -549,7 +518,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> ufknodeTypeDict = null;
         public static List<UfcDictionaryItem> UfkNodeTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (ufknodeTypeDict == null)
                 {
@@ -562,7 +530,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> companynoDict = null;
         public static List<UfcDictionaryItem> CompanyNoDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (companynoDict == null)
                 {
@@ -575,7 +542,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> compacttypeDict = null;
         public static List<UfcDictionaryItem> CompactTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (compacttypeDict == null)
                 {
@@ -588,7 +554,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> entrustbsDict = null;
         public static List<UfcDictionaryItem> EntrustBsDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (entrustbsDict == null)
                 {
@@ -601,7 +566,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> stockpropertyDict = null;
         public static List<UfcDictionaryItem> StockPropertyDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (stockpropertyDict == null)
                 {
@@ -614,7 +578,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> ufkRiskDealTypeDict = null;
         public static List<UfcDictionaryItem> UfkRiskDealTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (ufkRiskDealTypeDict == null)
                 {
@@ -627,7 +590,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> risktypeDict = null;
         public static List<UfcDictionaryItem> RiskTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (risktypeDict == null)
                 {
@@ -640,7 +602,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> srpcontractstatusDict = null;
         public static List<UfcDictionaryItem> SrpContractStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (srpcontractstatusDict == null)
                 {
@@ -653,7 +614,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> arpcontractstatusDict = null;
         public static List<UfcDictionaryItem> ArpContractStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (arpcontractstatusDict == null)
                 {
@@ -666,7 +626,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> stkcodestatusDict = null;
         public static List<UfcDictionaryItem> StkcodeStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (stkcodestatusDict == null)
                 {
@@ -679,7 +638,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> absCondStatusDict = null;
         public static List<UfcDictionaryItem> AbsCondStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (absCondStatusDict == null)
                 {
@@ -692,7 +650,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> entrustOcDict = null;
         public static List<UfcDictionaryItem> EntrustOcDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (entrustOcDict == null)
                 {
@@ -705,7 +662,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optFdReasonDict = null;
         public static List<UfcDictionaryItem> OptFdReasonDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optFdReasonDict == null)
                 {
@@ -718,7 +674,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optFdPriceStgDict = null;
         public static List<UfcDictionaryItem> OptFdPriceStgDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optFdPriceStgDict == null)
                 {
@@ -731,7 +686,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optFdHoldStgDict = null;
         public static List<UfcDictionaryItem> OptFdHoldStgDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optFdHoldStgDict == null)
                 {
@@ -744,7 +698,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optriskTypeDict = null;
         public static List<UfcDictionaryItem> OptriskTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optriskTypeDict == null)
                 {
@@ -757,7 +710,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optholdTypeDict = null;
         public static List<UfcDictionaryItem> OptholdTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optholdTypeDict == null)
                 {
@@ -770,7 +722,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optionTypeDict = null;
         public static List<UfcDictionaryItem> OptionTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optionTypeDict == null)
                 {
@@ -783,7 +734,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optcombCodeDict = null;
         public static List<UfcDictionaryItem> OptcombCodeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optcombCodeDict == null)
                 {
@@ -796,7 +746,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> organFlagDict = null;
         public static List<UfcDictionaryItem> OrganFlagDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (organFlagDict == null)
                 {
@@ -809,7 +758,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optLabelTypeDict = null;
         public static List<UfcDictionaryItem> OptLabelTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optLabelTypeDict == null)
                 {
@@ -822,7 +770,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optRiskDealTypeDict = null;
         public static List<UfcDictionaryItem> OptRiskDealTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optRiskDealTypeDict == null)
                 {
@@ -835,7 +782,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> noticeStatusDict = null;
         public static List<UfcDictionaryItem> NoticeStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (noticeStatusDict == null)
                 {
@@ -848,7 +794,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optExeStgKindDict = null;
         public static List<UfcDictionaryItem> OptExeStgKindDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optExeStgKindDict == null)
                 {
@@ -861,7 +806,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optcodeStatusDict = null;
         public static List<UfcDictionaryItem> OptCodeStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optcodeStatusDict == null)
                 {
@@ -874,7 +818,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optriskStatusDict = null;
         public static List<UfcDictionaryItem> OptriskStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optriskStatusDict == null)
                 {
@@ -887,7 +830,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optriskNoDict = null;
         public static List<UfcDictionaryItem> OptriskNoDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optriskNoDict == null)
                 {
@@ -900,7 +842,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> configTypeDict = null;
         public static List<UfcDictionaryItem> ConfigTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (configTypeDict == null)
                 {
@@ -917,7 +858,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
         public static List<UfcDictionaryItem> ManageLevelDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (manageLevelDict == null)
                 {
@@ -938,7 +878,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> dataTypeDict = null;
         public static List<UfcDictionaryItem> DataTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (dataTypeDict == null)
                 {
@@ -951,7 +890,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> coveredFlagDict = null;
         public static List<UfcDictionaryItem> CoveredFlagDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (coveredFlagDict == null)
                 {
@@ -964,7 +902,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optriskKindDict = null;
         public static List<UfcDictionaryItem> OptriskKindDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optriskKindDict == null)
                 {
@@ -977,7 +914,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> opEntrustWayDict = null;
         public static List<UfcDictionaryItem> OpEntrustWayDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (opEntrustWayDict == null)
                 {
@@ -990,7 +926,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> moneytype = null;
         public static List<UfcDictionaryItem> MoneyType
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (moneytype == null)
                 {
@@ -1003,7 +938,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> businesstype = null;
         public static List<UfcDictionaryItem> BusinessType
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (businesstype == null)
                 {
@@ -1016,7 +950,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> assetPropDict;
         public static List<UfcDictionaryItem> AssetPropDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (assetPropDict == null)
                 {
@@ -1029,7 +962,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optexchstatusDict = null;
         public static List<UfcDictionaryItem> OptExchStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optexchstatusDict == null)
                 {
@@ -1042,7 +974,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> optlevelDict = null;
         public static List<UfcDictionaryItem> OptLevelDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (optlevelDict == null)
                 {
@@ -1055,7 +986,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> authoritykindDict = null;
         public static List<UfcDictionaryItem> AuthorityKindDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (authoritykindDict == null)
                 {
@@ -1068,7 +998,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> customRiskStatusDict = null;
         public static List<UfcDictionaryItem> CustomRiskStatusDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (customRiskStatusDict == null)
                 {
@@ -1081,7 +1010,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> groupTypeDict = null;
         public static List<UfcDictionaryItem> GroupTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (groupTypeDict == null)
                 {
@@ -1094,7 +1022,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> factortypeDict = null;
         public static List<UfcDictionaryItem> FactorTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (factortypeDict == null)
                 {
@@ -1107,7 +1034,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> statisticlevelDict = null;
         public static List<UfcDictionaryItem> StatisticLevelDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (statisticlevelDict == null)
                 {
@@ -1120,7 +1046,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> evaluatewayDict = null;
         public static List<UfcDictionaryItem> EvaluateWayDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (evaluatewayDict == null)
                 {
@@ -1133,7 +1058,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> screentypeDict = null;
         public static List<UfcDictionaryItem> ScreenTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (screentypeDict == null)
                 {
@@ -1146,7 +1070,6 @@ namespace FENTEMEX.Opt.Domain
         private static List<UfcDictionaryItem> entrustsrcDict = null;
         public static List<UfcDictionaryItem> EntrustSrcDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (entrustsrcDict == null)
                 {
@@ -1163,7 +1086,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
         public static List<UfcDictionaryItem> ActualValueTypeDict
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get {
                 if (actualvaluetypeDict == null)
                 {
@@ -1197,7 +1119,6 @@ namespace FENTEMEX.Opt.Domain
         private static extern IntPtr lib_SecretEncode([MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I1)] byte[] inchar1, IntPtr inchar2,
             IntPtr inchar3, IntPtr inchar4, IntPtr inchar5, IntPtr inchar6, IntPtr inchar7, IntPtr inchar8, IntPtr inchar9, IntPtr inchar10,
 [MarshalAs(UnmanagedType.LPArray, ArraySubType = UnmanagedType.I1)] byte[] password_out);
-         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetPasswordStr(int FunctionNo)
         {
             byte[] functionNoByte = Encoding.Default.GetBytes(FunctionNo.ToString());
@@ -1222,7 +1143,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F120054_Pub_Request, ObservableCollection<F120054_Pub>> F120054_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F120054_Pub_Request, ObservableCollection<F120054_Pub>>(o => apiHandle.Execute(o).F120054_Pub_List); }            
 		}
         /// <summary>
@@ -1230,7 +1150,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F120061_Pub_Request, ObservableCollection<F120061_Pub>> F120061_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F120061_Pub_Request, ObservableCollection<F120061_Pub>>(o => apiHandle.Execute(o).F120061_Pub_List); }            
 		}
         /// <summary>
@@ -1238,7 +1157,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F144029_Pub_Request, F144029_Pub> F144029_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F144029_Pub_Request, F144029_Pub>(o => apiHandle.Execute(o).f144029_Pub); }            
 		}
         /// <summary>
@@ -1246,7 +1164,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F144032_Pub_Request, FENTEMEX.Opt.Domain.Model.FundAccountInfo> F144032_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F144032_Pub_Request, FENTEMEX.Opt.Domain.Model.FundAccountInfo>(o => apiHandle.Execute(o,30000).fundaccount); }            
 		}
         /// <summary>
@@ -1254,7 +1171,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F110002_Pub_Request, ObservableCollection<F110002_Pub>> F110002_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F110002_Pub_Request, ObservableCollection<F110002_Pub>>(o => apiHandle.Execute(o,30000).F110002_Pub_List); }            
 		}
         /// <summary>
@@ -1262,7 +1178,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684116_Pub_Request, ObservableCollection<F684116_Pub>> F684116_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684116_Pub_Request, ObservableCollection<F684116_Pub>>(o => apiHandle.Execute(o).F684116_Pub_List); }            
 		}
         /// <summary>
@@ -1270,7 +1185,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684117_Pub_Request, ObservableCollection<F684117_Pub>> F684117_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684117_Pub_Request, ObservableCollection<F684117_Pub>>(o => apiHandle.Execute(o).F684117_Pub_List); }            
 		}
         /// <summary>
@@ -1278,7 +1192,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684309_Pub_Request, ObservableCollection<F684309_Pub>> F684309_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684309_Pub_Request, ObservableCollection<F684309_Pub>>(o => apiHandle.Execute(o).F684309_Pub_List); }            
 		}
         /// <summary>
@@ -1286,7 +1199,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684310_Pub_Request, ObservableCollection<F684310_Pub>> F684310_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684310_Pub_Request, ObservableCollection<F684310_Pub>>(o => apiHandle.Execute(o).F684310_Pub_List); }            
 		}
         /// <summary>
@@ -1294,7 +1206,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684311_Pub_Request, ObservableCollection<F684311_Pub>> F684311_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684311_Pub_Request, ObservableCollection<F684311_Pub>>(o => apiHandle.Execute(o).F684311_Pub_List); }            
 		}
         /// <summary>
@@ -1302,7 +1213,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684312_Pub_Request, ObservableCollection<F684312_Pub>> F684312_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684312_Pub_Request, ObservableCollection<F684312_Pub>>(o => apiHandle.Execute(o).F684312_Pub_List); }            
 		}
         /// <summary>
@@ -1310,7 +1220,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684313_Pub_Request, ObservableCollection<F684313_Pub>> F684313_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684313_Pub_Request, ObservableCollection<F684313_Pub>>(o => apiHandle.Execute(o).F684313_Pub_List); }            
 		}
         /// <summary>
@@ -1318,7 +1227,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684318_Pub_Request, ObservableCollection<F684318_Pub>> F684318_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684318_Pub_Request, ObservableCollection<F684318_Pub>>(o => apiHandle.Execute(o).F684318_Pub_List); }            
 		}
         /// <summary>
@@ -1326,7 +1234,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684607_Pub_Request, string> F684607_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684607_Pub_Request, string>(o => apiHandle.Execute(o).ToString()); }            
 		}
         /// <summary>
@@ -1334,7 +1241,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F690701_Pub_Request, int> F690701_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F690701_Pub_Request, int>(o => apiHandle.Execute(o).ErrNo); }            
 		}
         /// <summary>
@@ -1342,7 +1248,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F120110_Pub_Request, ObservableCollection<F120110_Pub>> F120110_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F120110_Pub_Request, ObservableCollection<F120110_Pub>>(o => apiHandle.Execute(o).F120110_Pub_List); }            
 		}
         /// <summary>
@@ -1350,7 +1255,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<Topic_Pub_Request, string> Topic_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<Topic_Pub_Request, string>(o => apiHandle.Execute(o, 60000).ToString()); }            
 		}
         /// <summary>
@@ -1358,7 +1262,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F691105_Pub_Request, F691105_Pub> F691105_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F691105_Pub_Request, F691105_Pub>(o => apiHandle.Execute(o).License); }            
 		}
         /// <summary>
@@ -1366,7 +1269,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F110006_Pub_Request, F110006_Pub> F110006_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F110006_Pub_Request, F110006_Pub>(o => apiHandle.Execute(o).info); }            
 		}
         /// <summary>
@@ -1374,7 +1276,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F110131_Pub_Request, ObservableCollection<F110131_Pub>> F110131_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F110131_Pub_Request, ObservableCollection<F110131_Pub>>(o => apiHandle.Execute(o).F110131_Pub_List); }            
 		}
         /// <summary>
@@ -1382,7 +1283,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F226022_Pub_Request, int> F226022_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F226022_Pub_Request, int>(o => apiHandle.Execute(o).IcsSysNodeId); }            
 		}
         /// <summary>
@@ -1390,7 +1290,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684111_Pub_Request, ObservableCollection<F684111_Pub>> F684111_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684111_Pub_Request, ObservableCollection<F684111_Pub>>(o => apiHandle.Execute(o).F684111_Pub_List); }            
 		}
         /// <summary>
@@ -1398,7 +1297,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684316_Pub_Request, ObservableCollection<F684316_Pub>> F684316_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684316_Pub_Request, ObservableCollection<F684316_Pub>>(o => apiHandle.Execute(o).F684316_Pub_List); }            
 		}
         /// <summary>
@@ -1406,7 +1304,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684326_Pub_Request, ObservableCollection<F684326_Pub>> F684326_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684326_Pub_Request, ObservableCollection<F684326_Pub>>(o => apiHandle.Execute(o).F684326_Pub_List); }            
 		}
         /// <summary>
@@ -1414,7 +1311,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684327_Pub_Request, ObservableCollection<F684327_Pub>> F684327_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684327_Pub_Request, ObservableCollection<F684327_Pub>>(o => apiHandle.Execute(o).F684327_Pub_List); }            
 		}
         /// <summary>
@@ -1422,7 +1318,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684328_Pub_Request, ObservableCollection<F684328_Pub>> F684328_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684328_Pub_Request, ObservableCollection<F684328_Pub>>(o => apiHandle.Execute(o).F684328_Pub_List); }            
 		}
         /// <summary>
@@ -1430,7 +1325,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684721_Pub_Request, ObservableCollection<F684721_Pub>> F684721_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684721_Pub_Request, ObservableCollection<F684721_Pub>>(o => apiHandle.Execute(o).F684721_Pub_List); }            
 		}
         /// <summary>
@@ -1438,7 +1332,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684729_Pub_Request, ObservableCollection<F684729_Pub>> F684729_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684729_Pub_Request, ObservableCollection<F684729_Pub>>(o => apiHandle.Execute(o).F684729_Pub_List); }            
 		}
         /// <summary>
@@ -1446,7 +1339,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684733_Pub_Request, int> F684733_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684733_Pub_Request, int>(o => apiHandle.Execute(o).ErrNo); }            
 		}
         /// <summary>
@@ -1454,7 +1346,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684734_Pub_Request, ObservableCollection<F684734_Pub>> F684734_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684734_Pub_Request, ObservableCollection<F684734_Pub>>(o => apiHandle.Execute(o).F684734_Pub_List); }            
 		}
         /// <summary>
@@ -1462,7 +1353,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684798_Pub_Request, int> F684798_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684798_Pub_Request, int>(o => apiHandle.Execute(o).ErrNo); }            
 		}
         /// <summary>
@@ -1470,7 +1360,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F258158_Pub_Request, int> F258158_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F258158_Pub_Request, int>(o => apiHandle.Execute(o, 10000, o.SysnodeId, -1, o.BranchNo, -1, o.MenuId).ErrNo); }            
 		}
         /// <summary>
@@ -1478,7 +1367,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684323_Pub_Request, ObservableCollection<F684323_Pub>> F684323_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684323_Pub_Request, ObservableCollection<F684323_Pub>>(o => apiHandle.Execute(o).F684323_Pub_List); }            
 		}
         /// <summary>
@@ -1486,7 +1374,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684324_Pub_Request, ObservableCollection<F684324_Pub>> F684324_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684324_Pub_Request, ObservableCollection<F684324_Pub>>(o => apiHandle.Execute(o).F684324_Pub_List); }            
 		}
         /// <summary>
@@ -1494,7 +1381,6 @@ namespace FENTEMEX.Opt.Domain
         /// </summary>
 		public IWorkCommand<F684325_Pub_Request, int> F684325_Pub_Command
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
 			get { return new WorkCommand<F684325_Pub_Request, int>(o => apiHandle.Execute(o).ErrNo); }            
 		}
         #endregion
