@@ -12,14 +12,14 @@ namespace FENTEMEX.Opt.Domain
 
     public void LoadResources()
     {
-      ResourceDictionary resourceDictionary1 = Application.LoadComponent(new Uri("FENTEMEX.Opt.Domain;component/Resources.xaml", UriKind.Relative)) as ResourceDictionary;
+      ResourceDictionary resources = Application.LoadComponent(new Uri("FENTEMEX.Opt.Domain;component/Resources.xaml", UriKind.Relative)) as ResourceDictionary;
       // Both files are loaded before either is merged, so a failed load leaves the application's
       // merged dictionaries untouched.
-      ResourceDictionary resourceDictionary2 = Application.LoadComponent(new Uri("FENTEMEX.Opt.Domain;component/MenuIcons.xaml", UriKind.Relative)) as ResourceDictionary;
+      ResourceDictionary menuIcons = Application.LoadComponent(new Uri("FENTEMEX.Opt.Domain;component/MenuIcons.xaml", UriKind.Relative)) as ResourceDictionary;
       // Later merged dictionaries win on duplicate keys, so MenuIcons entries override Resources
       // entries.
-      Application.Current.Resources.MergedDictionaries.Add(resourceDictionary1);
-      Application.Current.Resources.MergedDictionaries.Add(resourceDictionary2);
+      Application.Current.Resources.MergedDictionaries.Add(resources);
+      Application.Current.Resources.MergedDictionaries.Add(menuIcons);
     }
   }
 }

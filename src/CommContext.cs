@@ -152,7 +152,6 @@ namespace FENTEMEX.Opt.Domain
                      MsgKindBinding.Converter = new MsgKindConverter();
                      Binding AccBinding = new Binding("FundAccount");
                      DataGrid.Columns.Add(new DataGridTextColumn() { Header = "资产账号", Binding = AccBinding, Width = 70 });
-                     Binding MsgContent = new Binding("MsgContent");
                      // The message column shows its text through the "TextDataTemplate" resource,
                      // not through a binding. The resource has to be reachable from the grid, or
                      // FindResource throws.
@@ -170,26 +169,23 @@ namespace FENTEMEX.Opt.Domain
                      // Closing the window by any route goes through WindowClosed, which clears the
                      // cached window.
                      NewWindow.Closed += WindowClosed;
-                     DataTemplate dt = new DataTemplate();
                      SelectedItem = DataGrid.SelectedItem as UfkRiskMessageModel;
                      #region 操作
-                     DataGridTemplateColumn colbanckEntrust = new DataGridTemplateColumn() { Header = "操作", Width = 60 };
-                         DataTemplate tp = new DataTemplate();
+                     DataGridTemplateColumn operationColumn = new DataGridTemplateColumn() { Header = "操作", Width = 60 };
+                         DataTemplate cellTemplate = new DataTemplate();
                          FrameworkElementFactory gridFactory = new FrameworkElementFactory(typeof(Grid));
                          DataGrid.Name = "操作";
-                         FrameworkElementFactory column = new FrameworkElementFactory(typeof(ColumnDefinition));
-                         column.SetValue(ColumnDefinition.WidthProperty, new GridLength(1, GridUnitType.Star));
                          FrameworkElementFactory button = new FrameworkElementFactory(typeof(HsButton));
                          button.SetValue(ContentControl.ContentProperty, "确认");
-                         button.SetValue(Grid.ColumnProperty, (int)1);
+                         button.SetValue(Grid.ColumnProperty, 1);
                          // A single Click handler sits on the grid and catches the confirm
                          // buttons' clicks as they bubble up. DelReadedItem works on the row of
                          // the clicked button, which need not be the grid's selected row.
                          DataGrid.AddHandler(Button.ClickEvent, new RoutedEventHandler(DelReadedItem));
                          gridFactory.AppendChild(button);
-                         tp.VisualTree = gridFactory;
-                         colbanckEntrust.CellTemplate = tp;
-                         DataGrid.Columns.Add(colbanckEntrust);
+                         cellTemplate.VisualTree = gridFactory;
+                         operationColumn.CellTemplate = cellTemplate;
+                         DataGrid.Columns.Add(operationColumn);
                          // The timer is created only when none exists, and a tick closes the
                          // window. WindowClosed clears the timer, so each newly built window gets
                          // a new one.

@@ -18,7 +18,7 @@ namespace FENTEMEX.Opt.Domain.Converter
             // Win32 colour values order bytes as blue-green-red, so "$0000FF" gives red rather
             // than blue.
             if (strColor.StartsWith("$"))
-                return System.Drawing.ColorTranslator.FromWin32(int.Parse(strColor.Replace("$", string.Empty).ToString(), System.Globalization.NumberStyles.HexNumber));
+                return System.Drawing.ColorTranslator.FromWin32(int.Parse(strColor.Replace("$", string.Empty), System.Globalization.NumberStyles.HexNumber));
             if (strColor.StartsWith("cl"))
                 return System.Drawing.ColorTranslator.FromHtml(strColor.Remove(0, 2));
             return System.Drawing.ColorTranslator.FromHtml(strColor); //字符串 -> Color  
