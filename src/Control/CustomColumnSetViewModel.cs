@@ -32,7 +32,7 @@ namespace FENTEMEX.Opt.Domain.Control
 
             // Hidden defaults are removed from the collection passed in, so the caller's list is
             // changed too.
-            DelValidDefaultColumns();
+            DelHiddenDefaultColumns();
         }
 
         private void Popup_Opened(object sender, EventArgs e)
@@ -284,7 +284,7 @@ namespace FENTEMEX.Opt.Domain.Control
         /// <summary>
         /// 过滤隐藏的默认显示字段
         /// </summary>
-        private void DelValidDefaultColumns()
+        private void DelHiddenDefaultColumns()
         {
             // Iterates over a copy because items are removed from DefaultColumns during the loop.
             DefaultColumns.ToList().ForEach(o =>

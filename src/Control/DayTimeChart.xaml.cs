@@ -33,8 +33,7 @@ namespace FENTEMEX.Opt.Domain.Control
         private static void OnTimeBrushChanged(object sender, DependencyPropertyChangedEventArgs args)
         {
             var control = (DayTimeChart)sender;
-            var tit = (Brush)args.NewValue;
-            control.CustomAxisLabels.FontColor = tit;
+            control.CustomAxisLabels.FontColor = (Brush)args.NewValue;
         }
 
         private void Series_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)

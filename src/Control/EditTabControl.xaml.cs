@@ -46,8 +46,8 @@ namespace FENTEMEX.Opt.Domain.Control
         /// <param name="args">包含有关事件数据。</param>
         public static void OnViewNameChanged(DependencyObject sender, DependencyPropertyChangedEventArgs args)
         {
-            EditTabControl bbb = sender as EditTabControl;
-            bbb.SetCurrentValue(ViewNameProperty, args.NewValue as string);
+            EditTabControl control = sender as EditTabControl;
+            control.SetCurrentValue(ViewNameProperty, args.NewValue as string);
         }
 
         /// <summary>
@@ -248,22 +248,22 @@ namespace FENTEMEX.Opt.Domain.Control
                 if (currentIndex > -1)
                 {
                     //选择的选项卡
-                    int SelectedIndex = this.SelectedIndex;
+                    int selectedIndex = this.SelectedIndex;
                     //当前放的选项卡
-                    TabItem m = Items[currentIndex] as TabItem;
-                    TabItem n = Items[SelectedIndex] as TabItem;
+                    TabItem targetTab = Items[currentIndex] as TabItem;
+                    TabItem selectedTab = Items[selectedIndex] as TabItem;
                     // Swaps the dragged (selected) tab and the target tab: the target goes to the
                     // selected slot, then the selected tab goes to the target slot. Dropping onto
                     // itself removes and reinserts the same tab at the same index.
-                    if (m.Parent != null)
+                    if (targetTab.Parent != null)
                     {
-                        this.Items.Remove(m);
-                        this.Items.Insert(SelectedIndex, m);
+                        this.Items.Remove(targetTab);
+                        this.Items.Insert(selectedIndex, targetTab);
                     }
-                    if (n.Parent != null)
+                    if (selectedTab.Parent != null)
                     {
-                        this.Items.Remove(n);
-                        this.Items.Insert(currentIndex, n);
+                        this.Items.Remove(selectedTab);
+                        this.Items.Insert(currentIndex, selectedTab);
                     }
                     // Selection follows the moved tab to its new position.
                     this.SelectedIndex = currentIndex;
@@ -344,12 +344,12 @@ namespace FENTEMEX.Opt.Domain.Control
         }
 
 
-        private void SendMessage(int FunNo)
+        private void SendMessage(int functionNo)
         {
             // Publishes the function number asynchronously; only failures show up, as an error
             // box.
             CommContext.CmdManger.Topic_Pub_Command.Execute(
-                new Topic_Pub_Request() { Function = FunNo }
+                new Topic_Pub_Request() { Function = functionNo }
                 , res =>
                 {
 
@@ -364,34 +364,34 @@ namespace FENTEMEX.Opt.Domain.Control
         /// <summary>
         /// 常量定时刷新
         /// </summary>
-        public void DaraTimer_Refresh(string strv)
+        public void DaraTimer_Refresh(string indexIds)
         {
             // Each code found in the string triggers its own publish, so one string can send
             // several messages.
-            if (strv.Contains("683505"))
+            if (indexIds.Contains("683505"))
                 this.SendMessage(684105);
-            if (strv.Contains("683507"))
+            if (indexIds.Contains("683507"))
                 this.SendMessage(684103);
-            if (strv.Contains("683508"))
+            if (indexIds.Contains("683508"))
                 this.SendMessage(684102);
         }
 
         /// <summary>
         /// 表格只刷一次
         /// </summary>
-        public void DaraTimer_OnceRefresh(string strv)
+        public void DaraTimer_OnceRefresh(string indexIds)
         {
             // Any of these six codes sends 684104 once, however many of them are present.
-            if (strv.Contains("683500") || strv.Contains("683501") || strv.Contains("683502") ||
-                strv.Contains("683503") || strv.Contains("683504") || strv.Contains("683509"))
+            if (indexIds.Contains("683500") || indexIds.Contains("683501") || indexIds.Contains("683502") ||
+                indexIds.Contains("683503") || indexIds.Contains("683504") || indexIds.Contains("683509"))
                 this.SendMessage(684104);
-            if (strv.Contains("683507"))
+            if (indexIds.Contains("683507"))
                 this.SendMessage(684103);
-            if (strv.Contains("683508"))
+            if (indexIds.Contains("683508"))
                 this.SendMessage(684102);
-            if (strv.Contains("683505"))
+            if (indexIds.Contains("683505"))
                 this.SendMessage(684105);
-            if (strv.Contains("683506"))
+            if (indexIds.Contains("683506"))
                 this.SendMessage(684121);
         }
         #endregion

@@ -9,11 +9,11 @@ namespace FENTEMEX.Opt.Domain.Control
     {
         private TKey key;
         private TValue val;
-        public KeyValue_private(TKey IKey, TValue IValue)
+        public KeyValue_private(TKey key, TValue value)
         {
             // Assigned through the properties, so notifications fire even during construction.
-            this.Key = IKey;
-            this.Value = IValue;
+            this.Key = key;
+            this.Value = value;
         }
 
         public TKey Key

@@ -12,13 +12,13 @@ namespace FENTEMEX.Opt.Domain.Control
     public partial class RiskLineChart : HsWindow
     {
         /// <summary>
-        /// str1 and int1 mean different things depending on str2, the view name; see
-        /// RiskLineChartModel.
+        /// accountOrExchangeType and branchOrCompanyNo mean different things depending on the view
+        /// name; see RiskLineChartModel.
         /// </summary>
-        public RiskLineChart(string str1, int int1, string str2)
+        public RiskLineChart(string accountOrExchangeType, int branchOrCompanyNo, string viewName)
         {
             InitializeComponent();
-            this.DataContext = new RiskLineChartModel(this, str1, int1, str2);
+            this.DataContext = new RiskLineChartModel(this, accountOrExchangeType, branchOrCompanyNo, viewName);
         }
     }
 
@@ -74,26 +74,26 @@ namespace FENTEMEX.Opt.Domain.Control
         private string ExchangeType = "";
 
         #endregion ObservableCollection
-        public RiskLineChartModel(RiskLineChart view, string str1, int int1, string str2)
+        public RiskLineChartModel(RiskLineChart view, string accountOrExchangeType, int branchOrCompanyNo, string viewName)
         {
             // Subscribes to the event aggregator for published messages.
             HSUCF.WPF.Core.UcfContext.EventAggregator.Subscribe(this);  //订阅
             OptRiskLine_List = new ObservableCollection<KeyValue_private<double, double>>();
-            this.ViewName = str2;
-            this.SetViewName = str2;
-            // For client views str1 is the fund account and int1 the branch number; for the
-            // company view str1 is the exchange type and int1 the company number. Any other view
-            // name loads no data.
+            this.ViewName = viewName;
+            this.SetViewName = viewName;
+            // For client views accountOrExchangeType is the fund account and branchOrCompanyNo the
+            // branch number; for the company view they are the exchange type and the company
+            // number. Any other view name loads no data.
             if (this.ViewName == "客户保证金风险" || this.ViewName == "重点关注客户保证金风险")
             {
-                this.FundAccount = str1;
-                this.BranchNo = int1;
+                this.FundAccount = accountOrExchangeType;
+                this.BranchNo = branchOrCompanyNo;
                 this.GetOptClientRiskLine_List();//风险度走势
             }
             else if (this.ViewName == "公司保证金风险")
             {
-                this.ExchangeType = str1;
-                this.CompanyNo = int1;
+                this.ExchangeType = accountOrExchangeType;
+                this.CompanyNo = branchOrCompanyNo;
                 this.GetOptCompanyRiskLine_List();//风险度走势
             }
         }

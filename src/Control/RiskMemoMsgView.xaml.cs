@@ -32,7 +32,7 @@ namespace FENTEMEX.Opt.Domain.Control
         /// <summary>
         /// Registered under the name "IsMsgPop" with RiskMemoMsgView as owner.
         /// </summary>
-        public static readonly DependencyProperty IsPupProperty =
+        public static readonly DependencyProperty IsMsgPopProperty =
                 DependencyProperty.Register("IsMsgPop", typeof(bool), typeof(RiskMemoMsgView),
                         new PropertyMetadata(false, OnIsPopChanged));
 
@@ -62,11 +62,11 @@ namespace FENTEMEX.Opt.Domain.Control
         
         public bool IsMsgPop
         {
-            get { return (bool)GetValue(IsPupProperty); }
-            set { SetValue(IsPupProperty, value); }
+            get { return (bool)GetValue(IsMsgPopProperty); }
+            set { SetValue(IsMsgPopProperty, value); }
         }
 
-        public static readonly DependencyProperty ItemsSourceProperty =
+        public static readonly DependencyProperty MsgItemsSourceProperty =
             DependencyProperty.Register(
                 "MsgItemsSource",
                 typeof(IEnumerable),
@@ -75,8 +75,8 @@ namespace FENTEMEX.Opt.Domain.Control
 
         public IEnumerable MsgItemsSource
         {
-            get { return (IEnumerable)GetValue(ItemsSourceProperty); }
-            set { SetValue(ItemsSourceProperty, value); }
+            get { return (IEnumerable)GetValue(MsgItemsSourceProperty); }
+            set { SetValue(MsgItemsSourceProperty, value); }
         }
 
         private static void OnItemsSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
@@ -90,7 +90,7 @@ namespace FENTEMEX.Opt.Domain.Control
             msgView.Visibility = Visibility.Visible;
         }
 
-        public static readonly DependencyProperty SelectItemProperty =
+        public static readonly DependencyProperty MsgSelectItemProperty =
                 DependencyProperty.Register("MsgSelectItem", typeof(Object), typeof(RiskMemoMsgView),
                         new PropertyMetadata(null, SelectItemInfoChanged));
 
@@ -99,7 +99,7 @@ namespace FENTEMEX.Opt.Domain.Control
             RiskMemoMsgView msgView = (RiskMemoMsgView)d;
             if (e.NewValue != null)
             {
-                msgView.RiskMemoMsgGridList.SelectedItem = (Object)e.NewValue;
+                msgView.RiskMemoMsgGridList.SelectedItem = e.NewValue;
             }
         }
 
@@ -107,9 +107,9 @@ namespace FENTEMEX.Opt.Domain.Control
         {
             get
             {
-                return GetValue(SelectItemProperty);
+                return GetValue(MsgSelectItemProperty);
             }
-            set { SetValue(SelectItemProperty, value); }
+            set { SetValue(MsgSelectItemProperty, value); }
         }
         
         private void InitWindow()

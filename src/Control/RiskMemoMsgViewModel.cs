@@ -51,14 +51,14 @@ namespace FENTEMEX.Opt.Domain.Control
         }
         #endregion
 
-        private void MsgIgnore(object SelectedItem)
+        private void MsgIgnore(object selectedItem)
         {
-            if (SelectedItem != null)
+            if (selectedItem != null)
             {
                 // The selected item must be an OptbizprocessdetailInfo, and the grid source must
                 // be an ObservableCollection of that type, or these casts throw.
-                var msg = (OptbizprocessdetailInfo)SelectedItem;
-                ObservableCollection<OptbizprocessdetailInfo> List = (ObservableCollection<OptbizprocessdetailInfo>)BaseView.RiskMemoMsgGridList.ItemsSource;
+                var msg = (OptbizprocessdetailInfo)selectedItem;
+                ObservableCollection<OptbizprocessdetailInfo> msgList = (ObservableCollection<OptbizprocessdetailInfo>)BaseView.RiskMemoMsgGridList.ItemsSource;
                 this.RemarkInfo = "资产账号为" + msg.FundAccount + "的" + msg.ClientName + "客户当前业务类别为" + msg.OptModelType + "处于" + msg.Ordinal + "号节点的" + msg.OpContent + "操作被执行忽略";
                 // DealStatus '3' marks an ignore and '4' marks a confirm. The item is removed and
                 // logged only when the back office reports no error. On error it stays in the
@@ -67,7 +67,7 @@ namespace FENTEMEX.Opt.Domain.Control
                 {
                     if (!wr.IsError)
                     {
-                        List.Remove(msg);
+                        msgList.Remove(msg);
                         OperationLogRecord(this.RemarkInfo);
                     }
                     else
@@ -77,20 +77,20 @@ namespace FENTEMEX.Opt.Domain.Control
                 });
             }
         }
-        private void MsgConformed(object SelectedItem)
+        private void MsgConformed(object selectedItem)
         {
-            if (SelectedItem != null)
+            if (selectedItem != null)
             {
-                var msg = (OptbizprocessdetailInfo)SelectedItem;
+                var msg = (OptbizprocessdetailInfo)selectedItem;
                 // The remark is built before the call and kept in a field, so the callback logs
                 // the text for this item.
                 this.RemarkInfo = "资产账号为" + msg.FundAccount + "的" + msg.ClientName + "客户当前业务类别为" + msg.OptModelType + "处于" + msg.Ordinal + "号节点的" + msg.OpContent + "操作被执行确认";
-                ObservableCollection<OptbizprocessdetailInfo> List = (ObservableCollection<OptbizprocessdetailInfo>)BaseView.RiskMemoMsgGridList.ItemsSource;
+                ObservableCollection<OptbizprocessdetailInfo> msgList = (ObservableCollection<OptbizprocessdetailInfo>)BaseView.RiskMemoMsgGridList.ItemsSource;
                 CommContext.CmdManger.F684607_Pub_Command.ExecuteSync(new F684607_Pub_Request() { FundAccount = msg.FundAccount, EnBranchNo = msg.BranchNo.ToString(), ModelCode = msg.ModelCode, Ordinal = msg.Ordinal, DealStatus = '4' }, (wr) =>
                 {
                     if (!wr.IsError)
                     {
-                        List.Remove(msg);
+                        msgList.Remove(msg);
                         OperationLogRecord(this.RemarkInfo);
                     }
                     else
@@ -105,9 +105,9 @@ namespace FENTEMEX.Opt.Domain.Control
         /// The log is sent with Curr_Date, the trading date read at construction. If that read
         /// failed, the value is still 0.
         /// </summary>
-        private void OperationLogRecord(string RemarkArg)
+        private void OperationLogRecord(string remark)
         {
-            CommContext.CmdManger.F690701_Pub_Command.Execute(new F690701_Pub_Request() { InitDate = Curr_Date, MenuName = "期权风险备忘录", Reamrk = RemarkArg }, wr =>
+            CommContext.CmdManger.F690701_Pub_Command.Execute(new F690701_Pub_Request() { InitDate = Curr_Date, MenuName = "期权风险备忘录", Reamrk = remark }, wr =>
             {
                 if (wr.IsError)
                 {
