@@ -84,11 +84,11 @@ namespace FENTEMEX.Opt.Domain.MC
                 // path, which needs a generic argument and an Add method.
                 if (typeof(IEnumerable).IsAssignableFrom(tresultType))
                 {
-                    tResult.Result = IsIEnumerable(unPacker);
+                    tResult.Result = UnPackCollection(unPacker);
                 }
                 else
                 {
-                    tResult.Result = NotIEnumerable(unPacker);
+                    tResult.Result = UnPackSingle(unPacker);
                 }
 
 
@@ -107,7 +107,7 @@ namespace FENTEMEX.Opt.Domain.MC
         /// </summary>
         /// <param name="unPacker"></param>
         /// <returns></returns>
-        TResult NotIEnumerable(IT2UnPacker unPacker)
+        TResult UnPackSingle(IT2UnPacker unPacker)
         {
             TResult t = new TResult();
 
@@ -136,7 +136,7 @@ namespace FENTEMEX.Opt.Domain.MC
         /// </summary>
         /// <param name="unPacker"></param>
         /// <returns></returns>
-        TResult IsIEnumerable(IT2UnPacker unPacker)
+        TResult UnPackCollection(IT2UnPacker unPacker)
         {
             TResult t = new TResult();
             // Takes the first generic argument as the element type; a non-generic TResult throws
@@ -175,30 +175,28 @@ namespace FENTEMEX.Opt.Domain.MC
         /// <param name="unPacker"></param>
         void AutoUnPacker(object item, IT2UnPacker unPacker)
         {
-            PropertyInfo[] list = item.GetType().GetProperties();
+            PropertyInfo[] properties = item.GetType().GetProperties();
 
-            foreach (var i in list)
+            foreach (var property in properties)
             {
                 // Only properties marked with MCElementAttribute are filled; all others keep their
                 // default values.
-                if (i.IsDefined(typeof(MCElementAttribute), false))
+                if (property.IsDefined(typeof(MCElementAttribute), false))
                 {
 
-                    var attrs = i.GetCustomAttributes(typeof(MCElementAttribute), false);
+                    var attrs = property.GetCustomAttributes(typeof(MCElementAttribute), false);
                     foreach (var attr in attrs)
                     {
-                        var name = (string)attr.GetType().GetProperty("FieldName").GetValue(attr, null);
+                        var name = ((MCElementAttribute)attr).FieldName;
 
-                        object value = null;
-
-                        value = GetValue(i.PropertyType, unPacker, name);
+                        object value = GetValue(property.PropertyType, unPacker, name);
 
                         // Null means the property type is not one of the supported types, so the
                         // property is skipped.
                         if (value == null)
                                 break;
 
-                        i.SetValue(item, value, null);
+                        property.SetValue(item, value, null);
                     }
 
                 }

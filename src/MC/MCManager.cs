@@ -358,10 +358,10 @@ namespace FENTEMEX.Opt.Domain.MC
                         {
                             // Handles of another TResult are never treated as duplicates, even
                             // with the same callback.
-                            var hh = i as MCHandle<TResult>;
-                            if (hh != null)
+                            var typedHandle = i as MCHandle<TResult>;
+                            if (typedHandle != null)
                             {
-                                return hh.MCCallBack != null && hh.MCCallBack == mcCallBack;
+                                return typedHandle.MCCallBack != null && typedHandle.MCCallBack == mcCallBack;
                             }
 
                             return false;
@@ -386,7 +386,7 @@ namespace FENTEMEX.Opt.Domain.MC
             {
                 //订阅主题
                 int subscribeId = Subscriber.Subscribe(iMC2SubscribeParameter, timeOut);
-                var ncTopic = new MCTopic()
+                var newTopic = new MCTopic()
                 {
                     SubscribeId = subscribeId,
                     TopicName = iMC2SubscribeParameter.TopicName
@@ -394,10 +394,10 @@ namespace FENTEMEX.Opt.Domain.MC
 
                 // The first handle on a new topic always gets order number 1.
                 mchandle.OrderNo = 1;
-                ncTopic.MCHandles.Add(mchandle);
+                newTopic.MCHandles.Add(mchandle);
 
                 // TryAdd failing on an existing subscribe ID leaves the new handle unregistered.
-                dictionary.TryAdd(subscribeId, ncTopic);
+                dictionary.TryAdd(subscribeId, newTopic);
 
             }
 
