@@ -16,7 +16,7 @@ namespace FENTEMEX.Opt.Domain.Index
     //通过界面名称动态生成指标集合
     public class IndexManage
     {
-        #region Proterties..
+        #region Properties..
 
         public List<UFKHeader> TabItemHeader { get; set; }
 
@@ -46,7 +46,7 @@ namespace FENTEMEX.Opt.Domain.Index
         public string en_branch_no = "";
 
         //分支机构分割符
-        public byte[] bt = new byte[] { 2 };
+        public byte[] branchSeparator = new byte[] { 2 };
         //获取总部机构编号
         public int MainBranch = 0;
 
@@ -172,10 +172,6 @@ namespace FENTEMEX.Opt.Domain.Index
             // lines or views leave it false.
             UfkIndexes.ForEach(i =>
             {
-                if (695400 == i.RiskIndexId)
-                {
-                    i.RiskIndexId = 695400;
-                }
                 // The generator receives the branch filter and the import list as
                 // constructor-style arguments.
                 IRiskIndex riskindex = UfkIndexGenerate.GetUfkIndex(i.RiskIndexId, new object[] { i_branch_no, SetSysConfigInfo_Import_List });
@@ -187,11 +183,11 @@ namespace FENTEMEX.Opt.Domain.Index
 
                     i.MonitorLines.ForEach(m =>
                     {
-                        MultiMonitor o = new MultiMonitor();
-                        o.MonitorLineId = m.MonitorLineId;
-                        o.MonitorLineName = m.MonitorLineName;
+                        MultiMonitor monitor = new MultiMonitor();
+                        monitor.MonitorLineId = m.MonitorLineId;
+                        monitor.MonitorLineName = m.MonitorLineName;
 
-                        riskindex.MultiMonitors.Add(o);
+                        riskindex.MultiMonitors.Add(monitor);
 
                         m.MultiViews.ForEach(v =>
                         {
@@ -224,7 +220,7 @@ namespace FENTEMEX.Opt.Domain.Index
 
                             mv.RiskName = v.RiskName;
                            
-                            o.MonitorValues.Add(mv);
+                            monitor.MonitorValues.Add(mv);
                             if (riskindex.RiskIndexId == 683506)//683506-总杠杆率监控，显示杠杆率解释控件
                             {
                                 mv.IndexView.popMessage.Visibility = Visibility.Visible;
@@ -239,7 +235,7 @@ namespace FENTEMEX.Opt.Domain.Index
                 {
                     // Throws from inside ForEach, so indexes already added stay in UfkRsikIndexes
                     // and IndexViews.
-                    throw new Exception(string.Format("指标【{0}】不存在", i.RiskIndexId.ToString()));
+                    throw new Exception(string.Format("指标【{0}】不存在", i.RiskIndexId));
                 }
             });
 
@@ -256,14 +252,14 @@ namespace FENTEMEX.Opt.Domain.Index
             // level; grids with no match are skipped.
             UfkRsikIndexes.ForEach(index =>
             {
-                index.MultiMonitors.ForEach(view =>
+                index.MultiMonitors.ForEach(monitor =>
                 {
-                    view.MonitorValues.ForEach(mv =>
+                    monitor.MonitorValues.ForEach(mv =>
                     {
                         UfkIndex ind = UfkIndexes.FirstOrDefault(i => i.RiskIndexId == index.RiskIndexId);
                         if (ind != null)
                         {
-                            MonitorLine ml = ind.MonitorLines.FirstOrDefault(m => m.MonitorLineId == view.MonitorLineId);
+                            MonitorLine ml = ind.MonitorLines.FirstOrDefault(m => m.MonitorLineId == monitor.MonitorLineId);
                             if (ml != null)
                             {
                                 MultiView v = ml.MultiViews.FirstOrDefault(i => i.Level == mv.Level);
@@ -299,7 +295,7 @@ namespace FENTEMEX.Opt.Domain.Index
                 {
                     r.Result.ToList().ForEach(i =>
                     {
-                        en_branch_no = en_branch_no + i.BranchNo.ToString() + Encoding.Default.GetString(bt, 0, 1);
+                        en_branch_no = en_branch_no + i.BranchNo.ToString() + Encoding.Default.GetString(branchSeparator, 0, 1);
                     });
                 }
             });
