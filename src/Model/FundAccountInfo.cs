@@ -17,7 +17,6 @@ namespace FENTEMEX.Opt.Domain.Model
         /// 触发 INotifyPropertyChanged的 PropertyChanged事件方法
         /// </summary>
         /// <param name="PropertyName">属性名称</param>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public void OnPropertyChanged(string PropertyName)
         {
             // The null-conditional reads the handler once, so a subscriber that detaches between
@@ -35,9 +34,7 @@ namespace FENTEMEX.Opt.Domain.Model
         [UFK(Filed = "branch_no", FiledCN = "营业部号", IsReport = true)]     /* branch_no */
         public int BranchNo
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return branch_no; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { branch_no = value; OnPropertyChanged("BranchNo"); OnPropertyChanged("BranchNo"); }
         }
         /// <summary>
@@ -55,9 +52,7 @@ namespace FENTEMEX.Opt.Domain.Model
         [UFK(Filed = "client_id", FiledCN = "客户编号", IsReport = true)]     /* client_id */
         public string ClientId
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return client_id; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { client_id = value; OnPropertyChanged("ClientId"); OnPropertyChanged("ClientId"); }
         }
         private string client_id;
@@ -71,9 +66,7 @@ namespace FENTEMEX.Opt.Domain.Model
         [UFK(Filed = "fund_account", FiledCN = "资产账户", IsReport = true)]     /* fund_account */
         public string FundAccount
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return fund_account; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { fund_account = value; OnPropertyChanged("FundAccount"); OnPropertyChanged("FundAccount"); }
         }
         private string fund_account;
@@ -87,9 +80,7 @@ namespace FENTEMEX.Opt.Domain.Model
         [UFK(Filed = "fund_card", FiledCN = "资金卡号", IsReport = true)]     /* fund_card */
         public string FundCard
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return fund_card; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { fund_card = value; OnPropertyChanged("FundCard"); OnPropertyChanged("FundCard"); }
         }
         private string fund_card;
@@ -105,9 +96,7 @@ namespace FENTEMEX.Opt.Domain.Model
         {
             // The main-account flag is one character from a char(1) column. No allowed values are
             // checked on assignment.
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return main_flag; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { main_flag = value; OnPropertyChanged("MainFlag"); OnPropertyChanged("MainFlag"); }
         }
         private char main_flag;
@@ -121,9 +110,7 @@ namespace FENTEMEX.Opt.Domain.Model
         [UFK(Filed = "client_group", FiledCN = "客户分类", IsReport = true)]     /* client_group */
         public int ClientGroup
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return client_group; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { client_group = value; OnPropertyChanged("ClientGroup"); OnPropertyChanged("ClientGroup"); }
         }
         private int client_group;
@@ -137,9 +124,7 @@ namespace FENTEMEX.Opt.Domain.Model
         [UFK(Filed = "risk_level", FiledCN = "风险级别", IsReport = true)]     /* risk_level */
         public int RiskLevel
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return risk_level; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { risk_level = value; OnPropertyChanged("RiskLevel"); OnPropertyChanged("RiskLevel"); }
         }
         private int risk_level;
@@ -155,9 +140,7 @@ namespace FENTEMEX.Opt.Domain.Model
         {
             // The date is held as an INT(8) column value, not a DateTime, so comparisons and
             // sorting here are plain integer ones; 0 means it was never assigned.
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return risk_enddate; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { risk_enddate = value; OnPropertyChanged("RiskEnddate"); OnPropertyChanged("RiskEnddate"); }
         }
         private int risk_enddate;
@@ -171,9 +154,7 @@ namespace FENTEMEX.Opt.Domain.Model
         [UFK(Filed = "room_code", FiledCN = "客户分组", IsReport = true)]     /* room_code */
         public string RoomCode
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return room_code; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { room_code = value; OnPropertyChanged("RoomCode"); OnPropertyChanged("RoomCode"); }
         }
         private string room_code;
@@ -191,9 +172,7 @@ namespace FENTEMEX.Opt.Domain.Model
             // Per the column notes, A is a general asset account, S a dedicated asset account and
             // Q a professional investor. The setter does not check for these letters, and the
             // constructor's space is none of them.
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return asset_prop; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { asset_prop = value; OnPropertyChanged("AssetProp"); OnPropertyChanged("AssetProp"); }
         }
         private char asset_prop;
@@ -209,9 +188,7 @@ namespace FENTEMEX.Opt.Domain.Model
         {
             // The fee string is stored as given, up to the varchar(255) column width. Nothing here
             // enforces that length.
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return fare_kind_str; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { fare_kind_str = value; OnPropertyChanged("FareKindStr"); OnPropertyChanged("FareKindStr"); }
         }
         private string fare_kind_str;         /* fare_kind_str */
@@ -227,9 +204,7 @@ namespace FENTEMEX.Opt.Domain.Model
         {
             // Per the column notes, the permitted entrust ways are codes such as N (self-service)
             // and E (telephone). The property stores the raw string and never parses it.
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return en_entrust_way; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { en_entrust_way = value; OnPropertyChanged("EnEntrustWay"); OnPropertyChanged("EnEntrustWay"); }
         }
         private string en_entrust_way;
@@ -245,9 +220,7 @@ namespace FENTEMEX.Opt.Domain.Model
         {
             // Per the column notes, the rights codes are 1 trades and holdings, 2 stop opening, 3
             // stop trading. They are kept as one unparsed string.
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return client_rights; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { client_rights = value; OnPropertyChanged("ClientRights"); OnPropertyChanged("ClientRights"); }
         }
         private string client_rights;
@@ -264,9 +237,7 @@ namespace FENTEMEX.Opt.Domain.Model
             // Per the column notes, the restriction codes are 1 disabled, 2 interest settlement, 3
             // closed. They are kept as one unparsed string, so checking one code is a string
             // search.
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return restriction; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { restriction = value; OnPropertyChanged("Restriction"); OnPropertyChanged("Restriction"); }
         }
         private string restriction;
@@ -282,9 +253,7 @@ namespace FENTEMEX.Opt.Domain.Model
         {
             // The opening date uses the same INT(8) integer form as the risk end date and starts
             // at 0.
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return open_date; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { open_date = value; OnPropertyChanged("OpenDate"); OnPropertyChanged("OpenDate"); }
         }
         private int open_date;
@@ -298,9 +267,7 @@ namespace FENTEMEX.Opt.Domain.Model
         [UFK(Filed = "FundAccountInfo_status", FiledCN = "资产账户状态", IsReport = true)]
         public char FundAccountInfoStatus
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return FundAccountInfo_status; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { FundAccountInfo_status = value; OnPropertyChanged("FundAccountInfoStatus"); OnPropertyChanged("FundAccountInfoStatus"); }
         }
         private char FundAccountInfo_status;
@@ -314,9 +281,7 @@ namespace FENTEMEX.Opt.Domain.Model
         [UFK(Filed = "product_flag", FiledCN = "产品标识", IsReport = true)]     /* product_flag */
         public char ProductFlag
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return product_flag; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { product_flag = value; OnPropertyChanged("ProductFlag"); OnPropertyChanged("ProductFlag"); }
         }
         private char product_flag;
@@ -332,16 +297,13 @@ namespace FENTEMEX.Opt.Domain.Model
         {
             // The node number is the only field whose UFK attribute has IsReport = false, so
             // report output driven by that flag leaves it out.
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return sysnode_id; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { sysnode_id = value; OnPropertyChanged("SysnodeId"); OnPropertyChanged("SysnodeId"); }
         }
         private int sysnode_id;
         /// <summary>
         /// FundAccountInfo
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public FundAccountInfo()
         {
             // Every string field starts as an empty string rather than null, matching the NOT NULL

@@ -35,7 +35,6 @@ namespace FENTEMEX.Opt.Domain.Model
         /// This method is public, so code outside the model can raise change events for any name.
         /// The name must match a public property for bindings to react.
         /// </summary>
-        [MethodImplAttribute(MethodImplOptions.NoInlining)]
         public void OnPropertyChanged(String PropertyName)
         {
             // When no handler is attached, the event is null and nothing is raised.

@@ -179,7 +179,7 @@ namespace FENTEMEX.Opt.Domain.Model
                 // including an unknown code, is stored unchanged.
                 if (value == 0x00)
                 {
-                    option_type = (char)0x20;
+                    option_type = ' ';
                     this.RaisePropertyChanged(() => this.OptionType);
                 }
                 else
@@ -255,7 +255,7 @@ namespace FENTEMEX.Opt.Domain.Model
                 // so OptHoldTypeConverter always gets a printable char.
                 if (value == 0x00)
                 {
-                    opthold_type = (char)0x20;
+                    opthold_type = ' ';
                     this.RaisePropertyChanged(() => this.OptholdType);
                 }
                 else
@@ -587,7 +587,7 @@ namespace FENTEMEX.Opt.Domain.Model
                 // the change notification once, after either branch.
                 if (value == 0x00)
                 {
-                    risk_flag = (char)0x20;
+                    risk_flag = ' ';
                 }
                 else
                 {
@@ -647,7 +647,7 @@ namespace FENTEMEX.Opt.Domain.Model
         }
 
         /// <summary>
-        /// Every code field starts as a single space, (char)0x20 or " ", never null, so converters
+        /// Every code field starts as a single space, ' ' or " ", never null, so converters
         /// and report cells always get a value. The exceptions are branch_name and client_name,
         /// which start empty, and flag, which starts as '0'.
         /// </summary>
@@ -659,17 +659,17 @@ namespace FENTEMEX.Opt.Domain.Model
             this.stock_account = " ";
             this.client_name = "";
 
-            this.option_type = (char)0x20;
+            this.option_type = ' ';
             this.stock_code = " ";
             this.stock_type = " ";
             this.client_id = " ";
             this.fund_account = " ";
             this.money_type = " ";
 
-            this.opthold_type = (char)0x20;
+            this.opthold_type = ' ';
             this.check_str = " ";
             this.position_str = " ";
-            this.risk_flag = (char)0x20;
+            this.risk_flag = ' ';
             // flag starts as '0', the valid-data marker, rather than as a space.
             this.flag = '0';
         }

@@ -23,18 +23,14 @@ namespace FENTEMEX.Opt.Domain.Model
         [XmlArray("BusinessIndexes", IsNullable = false)]
         public List<BusinessIndex> BusinessIndexes
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _businessIndexes; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _businessIndexes = value; }
         }
 
         [XmlArray("DataGrids", IsNullable = false)]
         public List<DataGridConfig> DataGrids
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _dataGrids; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _dataGrids = value; }
         }
 
@@ -42,7 +38,6 @@ namespace FENTEMEX.Opt.Domain.Model
         /// Both lists start empty, so a fresh instance serialises with empty arrays. IsNullable =
         /// false also makes the serializer leave out an element for a list that is null.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public UfkConfig()
         {
             BusinessIndexes = new List<BusinessIndex>();
@@ -70,34 +65,27 @@ namespace FENTEMEX.Opt.Domain.Model
         [XmlArray("TabItemHeader")]
         public List<UFKHeader> TabItemHeader
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _headers; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _headers = value; }
         }
 
         [XmlAttribute("ViewName")]
         public string ViewName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _viewName; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _viewName = value; }
         }
 
         [XmlArray("UfkIndexes", IsNullable = false)]
         public List<UfkIndex> UfkIndexes
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _ufkIndexes; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _ufkIndexes = value; }
         }
 
         /// <summary>
         /// UfkIndexes is created empty, so callers can add indicators without a null check.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public BusinessIndex()
         {
             UfkIndexes = new List<UfkIndex>();
@@ -118,18 +106,14 @@ namespace FENTEMEX.Opt.Domain.Model
         [XmlAttribute("Name")]
         public string Name
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _name; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _name = value; }
         }
 
         [XmlAttribute("Header")]
         public string Header
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _headerName; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _headerName = value; }
         }
     }
@@ -152,36 +136,28 @@ namespace FENTEMEX.Opt.Domain.Model
         [XmlAttribute("RiskIndexId")]
         public int RiskIndexId
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _riskIndexId; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _riskIndexId = value; }
         }
 
         [XmlAttribute("TopiceName")]
         public string TopiceName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _topiceName; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _topiceName = value; }
         }
 
         [XmlAttribute("IndexName")]
         public string IndexName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _indexName; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _indexName = value; }
         }
 
         [XmlArray("MonitorLines", IsNullable = false)]
         public List<MonitorLine> MonitorLines
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _monitorLines; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _monitorLines = value; }
         }
 
@@ -189,7 +165,6 @@ namespace FENTEMEX.Opt.Domain.Model
         /// MonitorLines starts empty, so an indicator with no lines still serialises as an empty
         /// MonitorLines element.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public UfkIndex()
         {
             MonitorLines = new List<MonitorLine>();
@@ -211,31 +186,24 @@ namespace FENTEMEX.Opt.Domain.Model
         [XmlAttribute("MonitorLineId")]
         public int MonitorLineId
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _monitorLineId; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _monitorLineId = value; }
         }
 
         [XmlAttribute("MonitorLineName")]
         public string MonitorLineName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _monitorLineName; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _monitorLineName = value; }
         }
 
         [XmlArray("MultiViews", IsNullable = false)]
         public List<MultiView> MultiViews
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _multiViews; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _multiViews = value; }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public MonitorLine()
         {
             MultiViews = new List<MultiView>();
@@ -262,31 +230,24 @@ namespace FENTEMEX.Opt.Domain.Model
         [XmlAttribute("Level")]
         public int Level
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _level; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _level = value; }
         }
 
         [XmlAttribute("RiskName")]
         public string RiskName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _riskName; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _riskName = value; }
         }
 
         [XmlArray("UserColumns", IsNullable = false)]
         public System.Collections.ObjectModel.ObservableCollection<UserColumn> UserColumns
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _userColumns; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _userColumns = value; }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public MultiView()
         {
             UserColumns = new System.Collections.ObjectModel.ObservableCollection<UserColumn>();
@@ -309,18 +270,14 @@ namespace FENTEMEX.Opt.Domain.Model
         [XmlAttribute("ViewName")]
         public string ViewName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _viewName; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _viewName = value; }
         }
 
         [XmlAttribute("DataGridName")]
         public string DataGridName
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _dataGridName; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _dataGridName = value; }
         }
 
@@ -332,9 +289,7 @@ namespace FENTEMEX.Opt.Domain.Model
         [XmlArray("UserColumns", IsNullable = false)]
         public System.Collections.ObjectModel.ObservableCollection<UserColumn> UserColumns
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get { return _userColumns; }
-            [MethodImpl(MethodImplOptions.NoInlining)]
             set { _userColumns = value; }
         }
     }
