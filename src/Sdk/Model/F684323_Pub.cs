@@ -10,13 +10,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 	/// </summary>
 	public class F684323_Pub
 	{
-		/// <summary>
-		/// Every accessor and the constructor carry NoInlining, so each property read or write is a
-		/// real method call that shows up as its own frame in stack traces and profilers. Removing
-		/// the attribute from some members but not others would make that behaviour uneven across
-		/// the class.
-		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public F684323_Pub()
 		{
 		}
@@ -29,12 +22,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private string _initDate;
 		public string InitDate
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._initDate;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._initDate = value;
@@ -44,12 +35,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private int _serialNo;
 		public int SerialNo
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._serialNo;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._serialNo = value;
@@ -59,12 +48,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private int _branchNo;
 		public int BranchNo
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._branchNo;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._branchNo = value;
@@ -78,12 +65,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private char _exchangeType;
 		public char ExchangeType
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._exchangeType;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._exchangeType = value;
@@ -93,12 +78,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private string _moneyType;
 		public string MoneyType
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._moneyType;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._moneyType = value;
@@ -113,12 +96,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private string _clientId;
 		public string ClientId
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._clientId;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._clientId = value;
@@ -128,12 +109,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private string _fundAccount;
 		public string FundAccount
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._fundAccount;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._fundAccount = value;
@@ -143,12 +122,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private string _stockAccount;
 		public string StockAccount
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._stockAccount;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._stockAccount = value;
@@ -158,12 +135,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private string _stockCode;
 		public string StockCode
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._stockCode;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._stockCode = value;
@@ -173,12 +148,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private string _stockType;
 		public string StockType
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._stockType;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._stockType = value;
@@ -193,12 +166,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private double _clearAmount;
 		public double ClearAmount
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._clearAmount;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._clearAmount = value;
@@ -208,12 +179,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private double _settleAmount;
 		public double SettleAmount
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._settleAmount;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._settleAmount = value;
@@ -223,12 +192,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private double _optCashAmount;
 		public double OptCashAmount
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._optCashAmount;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._optCashAmount = value;
@@ -243,12 +210,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private double _short_amount;
 		public double short_amount
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._short_amount;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._short_amount = value;
@@ -258,12 +223,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private double _advanceAmount;
 		public double AdvanceAmount
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._advanceAmount;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._advanceAmount = value;
@@ -273,12 +236,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private double _reportAmount;
 		public double ReportAmount
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._reportAmount;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._reportAmount = value;
@@ -292,12 +253,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private double _clearBalance;
 		public double ClearBalance
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._clearBalance;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._clearBalance = value;
@@ -307,12 +266,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private double _optCashBalance;
 		public double OptCashBalance
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._optCashBalance;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._optCashBalance = value;
@@ -326,12 +283,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private int _dateClear;
 		public int DateClear
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._dateClear;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._dateClear = value;
@@ -344,12 +299,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private string _positionStr;
 		public string PositionStr
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._positionStr;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._positionStr = value;
@@ -363,12 +316,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private int _uftSysnodeId;
 		public int UftSysnodeId
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._uftSysnodeId;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._uftSysnodeId = value;
@@ -378,12 +329,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private int _sysnodeId;
 		public int SysnodeId
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._sysnodeId;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._sysnodeId = value;
@@ -393,12 +342,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private int _companyNo;
 		public int CompanyNo
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._companyNo;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._companyNo = value;
@@ -412,12 +359,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private double _returnAmount;
 		public double ReturnAmount
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._returnAmount;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._returnAmount = value;
@@ -431,12 +376,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Model
 		private string _clientName;
 		public string ClientName
 		{
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
 				return this._clientName;
 			}	
-			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
 				this._clientName = value;

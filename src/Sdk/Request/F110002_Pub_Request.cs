@@ -19,20 +19,17 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request {
     #endregion 
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F110002_Pub_Request() {
             InjectionMethods();  
         } 
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void InitParams(IT2Packer packer)
         {
             // 'I' packs the value as an integer; the default 0 is sent if BanchNo was never set.
             packer.AddField("branch_no",(sbyte)'I',BanchNo);//营业部代码
         }
-         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string ToString() {
             System.Text.StringBuilder builder = new System.Text.StringBuilder();
             builder.Append("{");

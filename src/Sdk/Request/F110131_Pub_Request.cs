@@ -16,14 +16,12 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request {
     #endregion 
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F110131_Pub_Request() {
             InjectionMethods();  
         } 
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void InitParams(IT2Packer packer)
         {
             // Integer field; an unset SubsysId sends 0.

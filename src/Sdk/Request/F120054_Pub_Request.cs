@@ -17,14 +17,12 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request {
     #endregion 
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F120054_Pub_Request() {
             InjectionMethods();  
         } 
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void InitParams(IT2Packer packer)
         {
             // 'I' packs the menu id as an integer.

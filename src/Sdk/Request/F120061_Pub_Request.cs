@@ -43,7 +43,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
         /// The middleware reads these three integer fields by their wire names, so renaming a
         /// property changes nothing on the wire. 'I' marks an integer, and no width is given here.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitParams(IT2Packer packer)
         {
             packer.AddField("branch_no", (sbyte)'I',BanchNo); //分支机构
@@ -51,7 +50,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
             packer.AddField("menu_id", (sbyte)'I',MenuId); //菜单号
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string ToString()
         {
             // Builds a readable text form of the request by joining strings directly. No JSON

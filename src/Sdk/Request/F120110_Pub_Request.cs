@@ -28,12 +28,10 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
         /// Function 120110 takes no input fields. The packer is left empty, and the function number
         /// alone selects the branch list.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitParams(IT2Packer packer)
         {
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override string ToString()
         {
             // The text form carries only the function number, because this request has no other

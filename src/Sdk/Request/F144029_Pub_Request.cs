@@ -46,7 +46,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
         /// Only FundAccount, BranchNo and MenuId come from the caller. The other four fields are
         /// sent with the same fixed values on every call.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitParams(IT2Packer packer)
         {
             // The fund account goes out under the wire name account_content, not fund_account, at

@@ -35,7 +35,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
         /// <summary>
         /// Function 144032 is sent with exactly one field, the fund account.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitParams(IT2Packer packer)
         {
             // The 18-character width matches the fund account width used by the other requests

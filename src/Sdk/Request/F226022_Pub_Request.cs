@@ -31,7 +31,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
         /// Function 226022 is sent with an empty field list, so only the function number identifies
         /// the call.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitParams(IT2Packer packer)
         {
         }

@@ -76,7 +76,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
         /// Every field carries an explicit type and width. Integers use 10, and the two amounts use
         /// type 'D' at width 20. Codes are sized to their values: exchange 4, stock 6, currency 3.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitParams(IT2Packer packer)
         {
             packer.AddField("branch_no", (sbyte)'I',10,BranchNo); //分支机构

@@ -81,7 +81,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
         /// Only en_branch_no is sent. The indicator and formula properties of this class never
         /// reach the packer.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitParams(IT2Packer packer)
         {
             // The branch code group is a single string of up to 4000 characters. Several branch

@@ -36,7 +36,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
         /// company_no goes as an integer with no width. exchange_type is a 4-character string, the
         /// same width the covered-call transfer request uses.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitParams(IT2Packer packer)
         {
             packer.AddField("company_no", (sbyte)'I',CompanyNo); //公司机构代码

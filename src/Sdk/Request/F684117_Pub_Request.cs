@@ -35,7 +35,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Request
         /// <summary>
         /// The fund account and the branch code group are packed in this order.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void InitParams(IT2Packer packer)
         {
             packer.AddField("fund_account", (sbyte)'S',18,FundAccount); //资金账号

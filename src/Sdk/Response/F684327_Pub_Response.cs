@@ -21,7 +21,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
         /// <summary>
         /// Object input is ignored; the list is filled only from unpacked rows.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         /// <summary>
         /// 设置返回数据
         /// </summary> 
@@ -30,7 +29,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F684327_Pub_Response() {
             InjectionMethods();  
             // An empty reply still gives an empty collection, never null.
@@ -39,7 +37,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(IT2UnPacker unpacker){
             F684327_Pub m=new F684327_Pub();
     		  m.FundAccount=unpacker.GetStr("fund_account");//资金账号

@@ -25,7 +25,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
         /// Receives nothing from an object source; the record list is filled only by the unpacker
         /// overload.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         /// <summary>
         /// 设置返回数据
         /// </summary> 
@@ -34,7 +33,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F684328_Pub_Response() {
             InjectionMethods();  
             // The list is created after InjectionMethods, so the hook must not touch the list.
@@ -47,7 +45,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
         /// Reads one row from the unpacker's current position and appends it; the list is never
         /// cleared here, so reusing the instance adds to the earlier rows.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(IT2UnPacker unpacker){
             F684328_Pub m=new F684328_Pub();
     		  // Date and time come back as plain integers with no conversion into a DateTime.

@@ -11,7 +11,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     /// </summary>
     class F684607_Pub_Response :  IResponse {
     #region SetOutput
-        [MethodImpl(MethodImplOptions.NoInlining)]
         /// <summary>
         /// 设置返回数据
         /// </summary> 
@@ -20,7 +19,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F684607_Pub_Response() {
             // The constructor only runs the injection hook; there is no state to set up.
             InjectionMethods();  
@@ -28,7 +26,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(IT2UnPacker unpacker){
         }
         #region private

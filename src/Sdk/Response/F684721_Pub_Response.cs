@@ -16,7 +16,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F684721_Pub_Response() {
             InjectionMethods();  
             // The list is ready as soon as construction ends, so callers can bind to it before any
@@ -26,10 +25,8 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(object info){
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(IT2UnPacker unpacker){
             F684721_Pub m=new F684721_Pub();
     		  m.IndexId=unpacker.GetStr("index_id");//指数代码

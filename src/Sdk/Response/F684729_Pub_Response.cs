@@ -16,7 +16,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F684729_Pub_Response() {
             InjectionMethods();  
             // The list starts empty, so an empty reply leaves an empty collection rather than
@@ -26,10 +25,8 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(object info){
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(IT2UnPacker unpacker){
             F684729_Pub m=new F684729_Pub();
     		  m.IndexId=unpacker.GetStr("index_id");//指数代码

@@ -11,7 +11,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     /// </summary>
     class F684733_Pub_Response :  IResponse {
     #region SetOutput
-        [MethodImpl(MethodImplOptions.NoInlining)]
         /// <summary>
         /// 设置返回数据
         /// </summary> 
@@ -20,7 +19,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F684733_Pub_Response() {
             InjectionMethods();  
         } 
@@ -30,7 +28,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
         /// <summary>
         /// Leaves every member unchanged, including ErrNo.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(IT2UnPacker unpacker){
         }
         #region private

@@ -17,7 +17,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F684734_Pub_Response() {
             InjectionMethods();  
             // Created after the hook, so an empty reply still gives an empty list rather than
@@ -27,10 +26,8 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(object info){
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(IT2UnPacker unpacker){
             F684734_Pub m=new F684734_Pub();
     		  m.BranchNo=unpacker.GetInt("branch_no");//营业部代码

@@ -16,17 +16,14 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F684798_Pub_Response() {
             InjectionMethods();  
         } 
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(IT2UnPacker unpacker){
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(object info){
         }
         #region private

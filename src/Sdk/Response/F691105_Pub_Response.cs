@@ -16,7 +16,6 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
 
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public F691105_Pub_Response() {
             InjectionMethods();  
             // Null marks that no licence text has been received yet.
@@ -25,13 +24,11 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(IT2UnPacker unpacker){
                F691105_Pub m=new F691105_Pub();
     		    m.LicenseStr=unpacker.GetStr("license_str");//网点授权信息
                   License=m;
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(object info){
               // A null info sets License to null; any other type than F691105_Pub throws
               // InvalidCastException.

@@ -10,17 +10,14 @@ namespace FENTEMEX.Opt.Domain.Sdk.Response {
     /// </summary>
     public class Topic_Pub_Response :  IResponse {
     #region Constructor 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public Topic_Pub_Response() {
             InjectionMethods();  
         } 
     #endregion 
     
     #region Method
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(IT2UnPacker unpacker){
         }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public  void Parser(object info){
         }
         #region private
