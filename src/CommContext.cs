@@ -177,7 +177,6 @@ namespace FENTEMEX.Opt.Domain
                          DataGrid.Name = "操作";
                          FrameworkElementFactory button = new FrameworkElementFactory(typeof(HsButton));
                          button.SetValue(ContentControl.ContentProperty, "确认");
-                         button.SetValue(Grid.ColumnProperty, 1);
                          // A single Click handler sits on the grid and catches the confirm
                          // buttons' clicks as they bubble up. DelReadedItem works on the row of
                          // the clicked button, which need not be the grid's selected row.
